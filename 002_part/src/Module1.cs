@@ -1,0 +1,1060 @@
+using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+using System.Text;
+using dordalio.util;
+using dordalio.vendor_api.Agilent;
+using Agilent.MassSpectrometry.DataAnalysis;
+using Agilent.MassSpectrometry.MIDAC;
+
+internal partial class Module1
+{
+	internal static unsafe void delete(void* A_0, void* A_1, i.__clr_placement_new_t A_2)
+	{
+	}
+
+	internal static unsafe void ReleaseException(std.exception* A_0)
+	{
+	}
+
+	internal static unsafe void ReleaseBadLexicalCast(boost.bad_lexical_cast* a)
+	{
+		hca((std.bad_cast*)a);
+	}
+
+	internal static unsafe void DestroyCf(std.cf* a)
+	{
+		DestroyBxty((std.cj._Bxty*)a);
+	}
+
+	internal static unsafe void DestroyCg(std.cg* a)
+	{
+		DestroyCkBxty((std.ck._Bxty*)a);
+	}
+
+	[SecuritySafeCritical]
+	internal unsafe static long[] GetLongArray(LongArrayHandle* a)
+	{
+		// The slot holds a GCHandle stored as a raw 64-bit value. The array returned is the one
+		// the handle holds, not a copy, so writes to it are seen by every holder of the slot.
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (long[])gCHandle.Target;
+	}
+
+	[SecuritySafeCritical]
+	internal unsafe static long[] GetLongArrayCopy(LongArrayHandle* a)
+	{
+		// This returns the same array reference as GetLongArray, and nothing is copied.
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (long[])gCHandle.Target;
+	}
+
+	[DebuggerStepThrough]
+	[SecurityCritical]
+	internal unsafe static LongArrayHandle* SetLongArrayHandle(LongArrayHandle* a, long[] t)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		// The handle value stays the same and only its target changes, so every copy of the slot
+		// sees the new array. The previous array is no longer pinned through this handle.
+		gCHandle.Target = t;
+		return a;
+	}
+
+	[SecurityCritical]
+	[DebuggerStepThrough]
+	internal unsafe static void FreeLongArrayHandle(LongArrayHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		// The slot is zeroed after Free. A second Free, Get or Set on it then throws, because
+		// converting a zero IntPtr to a GCHandle fails, and a released handle is never touched.
+		gCHandle.Free();
+		*(long*)a = 0L;
+	}
+
+	[SecuritySafeCritical]
+	[DebuggerStepThrough]
+	internal unsafe static LongArrayHandle* AllocLongArrayHandle(LongArrayHandle* a)
+	{
+		// A pinned handle is created with no target, and SetLongArrayHandle fills it later. A
+		// pinned handle accepts only blittable targets such as primitive arrays. The
+		// interface-typed handles further down are normal handles for that reason.
+		IntPtr value = (IntPtr)GCHandle.Alloc(null, GCHandleType.Pinned);
+		*(long*)a = (long)value.ToPointer();
+		return a;
+	}
+
+	[SecuritySafeCritical]
+	internal unsafe static float[] GetFloatArray(FloatArrayHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (float[])gCHandle.Target;
+	}
+
+	[SecuritySafeCritical]
+	internal unsafe static float[] GetFloatArrayCopy(FloatArrayHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (float[])gCHandle.Target;
+	}
+
+	[SecurityCritical]
+	[DebuggerStepThrough]
+	internal unsafe static FloatArrayHandle* SetFloatArrayHandle(FloatArrayHandle* a, float[] t)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gCHandle.Target = t;
+		return a;
+	}
+
+	[SecurityCritical]
+	[DebuggerStepThrough]
+	internal unsafe static void FreeFloatArrayHandle(FloatArrayHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gCHandle.Free();
+		*(long*)a = 0L;
+	}
+
+	[SecuritySafeCritical]
+	[DebuggerStepThrough]
+	internal unsafe static FloatArrayHandle* AllocFloatArrayHandle(FloatArrayHandle* a)
+	{
+		IntPtr value = (IntPtr)GCHandle.Alloc(null, GCHandleType.Pinned);
+		*(long*)a = (long)value.ToPointer();
+		return a;
+	}
+
+	[SecuritySafeCritical]
+	internal unsafe static double[] GetDoubleArray(DoubleArrayHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (double[])gCHandle.Target;
+	}
+
+	[SecuritySafeCritical]
+	internal unsafe static double[] GetDoubleArrayCopy(DoubleArrayHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (double[])gCHandle.Target;
+	}
+
+	[SecurityCritical]
+	[DebuggerStepThrough]
+	internal unsafe static DoubleArrayHandle* SetDoubleArrayHandle(DoubleArrayHandle* a, double[] t)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gCHandle.Target = t;
+		return a;
+	}
+
+	[SecurityCritical]
+	[DebuggerStepThrough]
+	internal unsafe static void FreeDoubleArrayHandle(DoubleArrayHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gCHandle.Free();
+		*(long*)a = 0L;
+	}
+
+	[SecuritySafeCritical]
+	[DebuggerStepThrough]
+	internal unsafe static DoubleArrayHandle* AllocDoubleArrayHandle(DoubleArrayHandle* a)
+	{
+		IntPtr value = (IntPtr)GCHandle.Alloc(null, GCHandleType.Pinned);
+		*(long*)a = (long)value.ToPointer();
+		return a;
+	}
+
+	internal unsafe static std.cm* ConstructLongStorage(std.cm* a, long* A_0, std._Container_base0* A_1)
+	{
+		kfl((std.be*)a, A_0, A_1);
+		return a;
+	}
+
+	internal unsafe static std.cp* ConstructDoubleStorage(std.cp* a, double* A_0, std._Container_base0* A_1)
+	{
+		kfk((std.bg*)a, A_0, A_1);
+		return a;
+	}
+
+	internal unsafe static void AssignDoubleHandle(DoubleArrayHandle* a, DoubleArrayHandle* _right)
+	{
+		kft((void**)a, (void**)_right);
+	}
+
+	internal unsafe static void* PlacementNew(ulong _Size, void* _Where)
+	{
+		// No memory is allocated and the size is ignored. The object is built at _Where.
+		return _Where;
+	}
+
+	internal static long MinLongValue()
+	{
+		long result = long.MinValue;
+		return result;
+	}
+
+	internal unsafe static void DestroyContainerBase(std._Container_base0* a)
+	{
+	}
+
+	internal unsafe static void CopyContainerBase(std._Container_base0* a, std._Container_base0* A_0)
+	{
+	}
+
+	internal unsafe static void DestroyIteratorBase(std._Iterator_base0* a, void* A_0)
+	{
+	}
+
+	internal unsafe static std._Fake_proxy_ptr_impl* ConstructFakeProxyPtr(std._Fake_proxy_ptr_impl* a, std._Fake_allocator* A_0, std._Container_base0* A_1)
+	{
+		return a;
+	}
+
+	internal unsafe static void DestroyFakeProxyPtr(std._Fake_proxy_ptr_impl* a)
+	{
+	}
+
+	[SpecialName]
+	internal unsafe static std.bk* CopyAssignBk(std.bk* a, std.bk* A_0)
+	{
+		return a;
+	}
+
+	internal unsafe static ReportHooker* ConstructErrorDialogSuppressor(ReportHooker* a)
+	{
+		// SetErrorMode(0) returns the current mode, so ORing in flag 2 (SEM_NOGPFAULTERRORBOX)
+		// keeps the earlier flags. Between the two calls the mode is briefly zero.
+		SetErrorMode(SetErrorMode(0u) | 2u);
+		return a;
+	}
+
+	internal static void SuppressErrorDialogs2()
+	{
+		SetErrorMode(SetErrorMode(0u) | 2u);
+	}
+
+	internal unsafe static boost.optional_ns.in_place_init_t* ConstructInPlaceInit(boost.optional_ns.in_place_init_t* a, boost.optional_ns.in_place_init_t.init_tag A_0)
+	{
+		return a;
+	}
+
+	internal unsafe static boost.optional_ns.in_place_init_if_t* ConstructInPlaceInitIf(boost.optional_ns.in_place_init_if_t* a, boost.optional_ns.in_place_init_if_t.init_tag A_0)
+	{
+		return a;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool EqualsLong(std.gk* a, std.gk* _Right)
+	{
+		// This returns true when the two stored values differ.
+		return *(long*)a != *(long*)_Right ? true : false;
+	}
+
+	internal unsafe static void DestroyNowideBuffer(boost.nowide.gl* a)
+	{
+		heh(a);
+	}
+
+	internal unsafe static std.gq* BuildFromKeyVal(std.gp* a, std.gq* b, std.bl* _Keyval)
+	{
+		*(long*)b = (long)hfu(a, _Keyval);
+		return b;
+	}
+
+	internal unsafe static std.gq* CopyGq(std.gp* a, std.gq* b)
+	{
+		*(long*)b = *(long*)a;
+		return b;
+	}
+
+	internal unsafe static sbyte* GetCharPointer(std.bl* a)
+	{
+		return het((std.ck*)a);
+	}
+
+	internal unsafe static std.bl* AssignStringHandle(std.bl* a, std.bl* _Right)
+	{
+		// Self-assignment is a no-op. Without this check, heo would act on a before her reads from
+		// that same object.
+		if (a != _Right)
+		{
+			heo(a);
+			her(a, _Right);
+		}
+		return a;
+	}
+
+	internal static int ToByteChar(sbyte _Ch)
+	{
+		// The cast through byte keeps negative chars non-negative: -1 becomes 255 rather than
+		// being sign-extended.
+		return (byte)_Ch;
+	}
+
+	internal static sbyte ToSbyteChar(int _Meta)
+	{
+		// Only the low 8 bits are kept: 255 becomes -1, and 256 becomes 0.
+		return unchecked((sbyte)_Meta);
+	}
+
+	internal unsafe static std.gn* SetNodePointer(std.gn* a, std.gr* _Pnode, std.gs* _Plist)
+	{
+		*(long*)a = (long)_Pnode;
+		return a;
+	}
+
+	internal unsafe static void DestroyBxty(std.cj._Bxty* a)
+	{
+	}
+
+	internal unsafe static void DestroyCkBxty(std.ck._Bxty* a)
+	{
+	}
+
+	internal static int MinusOne()
+	{
+		int result = -1;
+		return result;
+	}
+
+	internal unsafe static std.cs* IncrementCs(std.cs* a)
+	{
+		*(long*)a = *(long*)a + 1;
+		return a;
+	}
+
+	internal unsafe static sbyte* GetCsPointer(std.cs* a)
+	{
+		return (sbyte*)(*(long*)a);
+	}
+
+	internal unsafe static ulong* MaxUlongPointer(ulong* _Left, ulong* _Right)
+	{
+		ulong* result;
+		// The values are compared as unsigned. A tie returns _Left.
+		if ((ulong)(*(long*)_Left) >= (ulong)(*(long*)_Right))
+		{
+			result = _Left;
+		}
+		else
+		{
+			result = _Right;
+		}
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool EqualsBh(std.bh* a, std.bh* _Right)
+	{
+		// This returns true when the stored pointers differ. EqualBh below is the equality test.
+		return (*(long*)a != *(long*)_Right) ? true : false;
+	}
+
+	internal unsafe static std.bh* IncrementBh(std.bh* a)
+	{
+		*(long*)a = *(long*)a + 1;
+		return a;
+	}
+
+	internal unsafe static sbyte* GetBhPointer(std.bh* a)
+	{
+		return (sbyte*)(*(long*)a);
+	}
+
+	internal unsafe static std.gu* CastGvToGu(std.gv* a)
+	{
+		return (std.gu*)a;
+	}
+
+	internal unsafe static std.cs* ConstructCsFromBl(std.bl* a, std.cs* b)
+	{
+		*(long*)b = (long)njw((std.ck*)a);
+		return b;
+	}
+
+	internal unsafe static void AssignSbyte(sbyte* _Left, sbyte* _Right)
+	{
+		*_Left = *_Right;
+	}
+
+	internal unsafe static std.cs* SetCsPointer(std.cs* a, sbyte* A_0, std._Container_base0* A_1)
+	{
+		*(long*)a = (long)A_0;
+		return a;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool EqualBh(std.bh* a, std.bh* _Right)
+	{
+		return (*(long*)a == *(long*)_Right) ? true : false;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool CompareStringToPointer(std.bl* _Left, sbyte* _Right)
+	{
+		return hgj(_Left, _Right);
+	}
+
+	internal unsafe static ulong* MaxUlongRight(ulong* _Left, ulong* _Right)
+	{
+		ulong* result;
+		// This returns the pointer to the smaller value. On a tie it returns _Left.
+		if ((ulong)(*(long*)_Right) >= (ulong)(*(long*)_Left))
+		{
+			result = _Left;
+		}
+		else
+		{
+			result = _Right;
+		}
+		return result;
+	}
+
+	internal unsafe static std.gs* ReturnGs(std.gs* _Val)
+	{
+		return _Val;
+	}
+
+	internal unsafe static sbyte* ReturnSbytePointer(sbyte* _Ptr)
+	{
+		return _Ptr;
+	}
+
+	internal unsafe static std._Facet_base* ReleaseFacetBase(std.cx* a)
+	{
+		// Ownership of the facet pointer moves to the caller. The slot is left null, so the holder
+		// no longer refers to it.
+		std._Facet_base* result = (std._Facet_base*)(*(long*)a);
+		*(long*)a = 0L;
+		return result;
+	}
+
+	internal unsafe static ulong MaxUlongConstant(std.bl* a)
+	{
+		// This is long.MaxValue taken as unsigned, 2^63 − 1, not the ulong maximum.
+		return 9223372036854775807uL;
+	}
+
+	internal unsafe static sbyte* GetCharPointerAlt(std.bl* a)
+	{
+		return het((std.ck*)a);
+	}
+
+	internal unsafe static std.cr* ReturnCr(std.cr* a)
+	{
+		return a;
+	}
+
+	internal unsafe static void DestroyGz(std.gz* a)
+	{
+		hgp((std.gy*)a);
+	}
+
+	internal unsafe static ulong MaxCountGp(std.gp* a)
+	{
+		// This matches the count bound in AllocGrNodes for 96-byte nodes.
+		return 192153584101141162uL;
+	}
+
+	internal unsafe static std.cx* SetFacetPointer(std.cx* a, std._Facet_base* _Ptr)
+	{
+		*(long*)a = (long)_Ptr;
+		return a;
+	}
+
+	internal unsafe static std.bl* ReturnBl(std.bl* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static std.hb* SetHbPointer(std.hb* a, std.bl* b)
+	{
+		*(long*)a = (long)b;
+		return a;
+	}
+
+	internal unsafe static std.bk* ReturnBk(std.bk* a)
+	{
+		return a;
+	}
+
+	internal static long MaxLongValue()
+	{
+		long result = 9223372036854775807L;
+		return result;
+	}
+
+	internal unsafe static void* DestroyAgilentDevice(Device* a, uint A_0)
+	{
+		hdh(a);
+		// Bit 0 of A_0 asks for the storage to be released as well as destroyed. 328 is the Device
+		// size that AllocAgilentDevices also uses. Without the bit only hdh runs, and the caller
+		// keeps the memory.
+		if ((A_0 & 1u) != 0)
+		{
+			delete(a, 328uL);
+		}
+		return a;
+	}
+
+	internal unsafe static ulong MaxCountGg(std.gg* a)
+	{
+		// This matches the count bound in AllocAgilentDevices for 328-byte devices.
+		return 56240073395455950uL;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool LessThanBl(std.hc* a, std.bl* _Left, std.bl* _Right)
+	{
+		return hid(_Left, _Right) < 0;
+	}
+
+	internal unsafe static std.gr* AllocGrNodes(std.gu* a, ulong _Count)
+	{
+		// The bound is the largest count whose byte size still fits a ulong: 192153584101141162 ×
+		// 96 = 18446744073709551552, just under 2^64. The check runs before the multiply, where a
+		// larger count would wrap.
+		if (_Count > 192153584101141162uL)
+		{
+			hbk();
+		}
+		ulong num = _Count * 96uL;
+		void* result;
+		// A zero count gives null without allocating. Blocks of 4096 bytes or more take the hil
+		// path, and smaller ones go through new.
+		if (num == 0L)
+		{
+			result = null;
+		}
+		else if (num >= 4096L)
+		{
+			result = hil(num);
+		}
+		else
+		{
+			result = @new(num);
+		}
+		return (std.gr*)result;
+	}
+
+	internal unsafe static std.piecewise_construct_t* ReturnPiecewiseConstruct(std.piecewise_construct_t* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static std.hb* ReturnHb(std.hb* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static std.bk* ReturnBkArg(std.bk* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static void DeallocGrNodes(std.gu* _Al, std.gr* _Ptr)
+	{
+		delete(_Ptr, 96uL);
+	}
+
+	internal unsafe static sbyte* AllocCharsFromCount(std.cr* _Al, ulong* _Count)
+	{
+		return AllocChars(_Al, (ulong)(*(long*)_Count));
+	}
+
+	internal unsafe static Device* AllocAgilentDevices(std.gt* a, ulong _Count)
+	{
+		// This is the same guard for 328-byte elements: 56240073395455950 × 328 =
+		// 18446744073709551600, under 2^64, so the product below cannot wrap.
+		if (_Count > 56240073395455950uL)
+		{
+			hbk();
+		}
+		ulong num = _Count * 328uL;
+		void* result;
+		if (num == 0L)
+		{
+			result = null;
+		}
+		else if (num >= 4096L)
+		{
+			result = hil(num);
+		}
+		else
+		{
+			result = @new(num);
+		}
+		return (Device*)result;
+	}
+
+	internal unsafe static sbyte* AllocChars(std.cr* a, ulong _Count)
+	{
+		void* result;
+		// No overflow guard is needed here, since each element is one byte. A zero count returns
+		// null.
+		if (_Count == 0L)
+		{
+			result = null;
+		}
+		else if (_Count >= 4096L)
+		{
+			result = hil(_Count);
+		}
+		else
+		{
+			result = @new(_Count);
+		}
+		return (sbyte*)result;
+	}
+
+	internal unsafe static std.cs* DecrementCs(std.cs* a)
+	{
+		*(long*)a = *(long*)a + -1;
+		return a;
+	}
+
+	internal unsafe static char* GetCharPointerFromBm(std.bm* a)
+	{
+		return njv((std.cj*)a);
+	}
+
+	internal unsafe static std.bh* DecrementBh(std.bh* a)
+	{
+		*(long*)a = *(long*)a + -1;
+		return a;
+	}
+
+	internal unsafe static void delete(void* A_0, void* A_1, h.__clr_placement_new_t A_2)
+	{
+	}
+
+	internal unsafe static string ReadNativeString(std.bl* source, [MarshalAs(UnmanagedType.U1)] bool utf8)
+	{
+		string result;
+		// The UTF-8 path copies exactly kjq(source) bytes, so embedded zero bytes survive, and a
+		// count of zero gives an empty string. The other path stops at the first zero byte and
+		// decodes with the system ANSI code page.
+		if (utf8)
+		{
+			Encoding uTF = Encoding.UTF8;
+			byte[] array = null;
+			int num = (int)kjq(source);
+			array = new byte[num];
+			Marshal.Copy((IntPtr)(void*)GetCharPointer(source), array, 0, num);
+			result = uTF.GetString(array);
+		}
+		else
+		{
+			result = new string(GetCharPointer(source));
+		}
+		return result;
+	}
+
+	internal unsafe static int ReturnZero(MidacDataImpl* a)
+	{
+		return 0;
+	}
+
+	internal unsafe static void DestroyJu(std.ju* a)
+	{
+		kje((std.kg*)a);
+	}
+
+	internal unsafe static void DestroyJv(std.jv* a)
+	{
+		kjc((std.kf*)a);
+	}
+
+	internal unsafe static DeviceType GetDeviceTypeZero(MidacDataImpl* a)
+	{
+		return 0;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool ReturnTrue(MidacDataImpl* a)
+	{
+		return true;
+	}
+
+	internal unsafe static double GetZeroScanValue(MidacScanRecord* a)
+	{
+		return 0.0;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool ReturnFalseScan(MidacScanRecord* a)
+	{
+		return false;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool ReturnFalseScanB(MidacScanRecord* a)
+	{
+		return false;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool ReturnTrueScan(MidacScanRecord* a)
+	{
+		return true;
+	}
+
+	[SecuritySafeCritical]
+	internal unsafe static IMidacSpecDataMs GetSpecDataMs(SpecDataHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (IMidacSpecDataMs)gCHandle.Target;
+	}
+
+	[DebuggerStepThrough]
+	[SecurityCritical]
+	internal unsafe static SpecDataHandle* SetSpecDataMs(SpecDataHandle* a, IMidacSpecDataMs t)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gCHandle.Target = t;
+		return a;
+	}
+
+	[DebuggerStepThrough]
+	[SecurityCritical]
+	internal unsafe static void FreeSpecDataHandle(SpecDataHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gCHandle.Free();
+		*(long*)a = 0L;
+	}
+
+	[DebuggerStepThrough]
+	[SecuritySafeCritical]
+	internal unsafe static SpecDataHandle* AllocSpecDataHandle(SpecDataHandle* a)
+	{
+		// The target is an interface object rather than a blittable array, so this is a normal
+		// handle. The target stays unset until SetSpecDataMs.
+		IntPtr value = (IntPtr)GCHandle.Alloc(null);
+		*(long*)a = (long)value.ToPointer();
+		return a;
+	}
+
+	[SecuritySafeCritical]
+	internal unsafe static IMidacMsDetailsSpec GetMsDetailsSpec(MsDetailsHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (IMidacMsDetailsSpec)gCHandle.Target;
+	}
+
+	[DebuggerStepThrough]
+	[SecurityCritical]
+	internal unsafe static void FreeMsDetailsHandle(MsDetailsHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gCHandle.Free();
+		*(long*)a = 0L;
+	}
+
+	[SecuritySafeCritical]
+	internal unsafe static IMidacFrameInfo GetFrameInfo(FrameInfoHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (IMidacFrameInfo)gCHandle.Target;
+	}
+
+	[SecurityCritical]
+	[DebuggerStepThrough]
+	internal unsafe static FrameInfoHandle* SetFrameInfo(FrameInfoHandle* a, IMidacFrameInfo t)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gCHandle.Target = t;
+		return a;
+	}
+
+	[DebuggerStepThrough]
+	[SecurityCritical]
+	internal unsafe static void FreeFrameInfoHandle(FrameInfoHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gCHandle.Free();
+		*(long*)a = 0L;
+	}
+
+	[DebuggerStepThrough]
+	[SecuritySafeCritical]
+	internal unsafe static FrameInfoHandle* AllocFrameInfoHandle(FrameInfoHandle* a)
+	{
+		IntPtr value = (IntPtr)GCHandle.Alloc(null);
+		*(long*)a = (long)value.ToPointer();
+		return a;
+	}
+
+	[DebuggerStepThrough]
+	[SecurityCritical]
+	internal unsafe static void FreeKhHandle(KhHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gCHandle.Free();
+		*(long*)a = 0L;
+	}
+
+	[DebuggerStepThrough]
+	[SecuritySafeCritical]
+	internal unsafe static KhHandle* AllocKhHandle(KhHandle* a)
+	{
+		IntPtr value = (IntPtr)GCHandle.Alloc(null);
+		*(long*)a = (long)value.ToPointer();
+		return a;
+	}
+
+	[SecuritySafeCritical]
+	internal unsafe static IImsCcsInfoReader GetCcsInfoReader(CcsReaderHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (IImsCcsInfoReader)gCHandle.Target;
+	}
+
+	[DebuggerStepThrough]
+	[SecurityCritical]
+	internal unsafe static CcsReaderHandle* SetCcsInfoReader(CcsReaderHandle* a, IImsCcsInfoReader t)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gCHandle.Target = t;
+		return a;
+	}
+
+	[SecurityCritical]
+	[DebuggerStepThrough]
+	internal unsafe static void FreeCcsInfoReader(CcsReaderHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gCHandle.Free();
+		*(long*)a = 0L;
+	}
+
+	[SecuritySafeCritical]
+	[DebuggerStepThrough]
+	internal unsafe static CcsReaderHandle* AllocCcsInfoReader(CcsReaderHandle* a)
+	{
+		IntPtr value = (IntPtr)GCHandle.Alloc(null);
+		*(long*)a = (long)value.ToPointer();
+		return a;
+	}
+
+	[SecuritySafeCritical]
+	internal unsafe static IMidacImsReader GetImsReader(ImsReaderHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (IMidacImsReader)gCHandle.Target;
+	}
+
+	[SecuritySafeCritical]
+	internal unsafe static IMidacImsReader GetImsReaderAlt(ImsReaderHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (IMidacImsReader)gCHandle.Target;
+	}
+
+	[SecurityCritical]
+	[DebuggerStepThrough]
+	internal unsafe static ImsReaderHandle* SetImsReader(ImsReaderHandle* a, IMidacImsReader t)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gCHandle.Target = t;
+		return a;
+	}
+
+	[SecurityCritical]
+	[DebuggerStepThrough]
+	internal unsafe static void FreeImsReader(ImsReaderHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gCHandle.Free();
+		*(long*)a = 0L;
+	}
+
+	[DebuggerStepThrough]
+	[SecuritySafeCritical]
+	internal unsafe static ImsReaderHandle* AllocImsReader(ImsReaderHandle* a)
+	{
+		IntPtr value = (IntPtr)GCHandle.Alloc(null);
+		*(long*)a = (long)value.ToPointer();
+		return a;
+	}
+
+	internal unsafe static void WriteDoubleArray(double[] managedArray, dordalio.util.bt* binaryData)
+	{
+		if (managedArray != null && managedArray.Length != 0)
+		{
+			// The handle is normal, not pinned, and it is freed as soon as kkr returns. kkr must
+			// not keep the pointer past the call.
+			GCHandle gCHandle = GCHandle.Alloc(managedArray);
+			IntPtr value = (IntPtr)gCHandle;
+			kkr(binaryData, value.ToPointer());
+			gCHandle.Free();
+		}
+		else
+		{
+			// Null and empty arrays both end here, so callers need not tell them apart.
+			kjh(binaryData);
+		}
+	}
+
+	internal unsafe static void WriteFloatArray(float[] managedArray, dordalio.util.br* binaryData)
+	{
+		if (managedArray != null && managedArray.Length != 0)
+		{
+			GCHandle gCHandle = GCHandle.Alloc(managedArray);
+			IntPtr value = (IntPtr)gCHandle;
+			kkv(binaryData, value.ToPointer());
+			gCHandle.Free();
+		}
+		else
+		{
+			kkj(binaryData);
+		}
+	}
+
+	internal unsafe static std.lh* ConstructLhStorage(std.lh* a, boost.lg* A_0, std._Container_base0* A_1)
+	{
+		kkl((std.lj*)a, A_0, A_1);
+		return a;
+	}
+
+	internal unsafe static void DestroyAlgorithmDetail(boost.algorithm.detail.lo* a)
+	{
+		ijn((boost.algorithm.detail.lb*)a);
+	}
+
+	internal unsafe static void DestroyAlgorithm(boost.algorithm.lr* a)
+	{
+		isn((boost.lx*)a);
+	}
+
+	internal unsafe static void DestroyIterators(boost.iterators.ls* a)
+	{
+		isn((boost.lx*)a);
+	}
+
+	[SpecialName]
+	internal unsafe static boost.iterators.ls* AssignIterators(boost.iterators.ls* a, boost.iterators.ls* A_0)
+	{
+		ism((boost.algorithm.lr*)a, (boost.algorithm.lr*)A_0);
+		return a;
+	}
+
+	internal unsafe static void DestroyAlgorithmDetailLt(boost.algorithm.detail.lt* a)
+	{
+		isn((boost.lx*)a);
+	}
+
+	internal unsafe static void DestroyDetailLu(boost.detail.lu* a)
+	{
+		hux((boost.detail.sp_counted_base*)a);
+	}
+
+	internal unsafe static void DestroyDetailLv(boost.detail.lv* a)
+	{
+		hux((boost.detail.sp_counted_base*)a);
+	}
+
+	internal unsafe static void DestroyDetailLw(boost.detail.lw* a)
+	{
+		hux((boost.detail.sp_counted_base*)a);
+	}
+
+	[SpecialName]
+	internal unsafe static boost.algorithm.detail.lt* AssignAlgorithmDetail(boost.algorithm.detail.lt* a, boost.algorithm.detail.lt* Other)
+	{
+		iti((boost.lx*)a, (boost.lx*)Other);
+		return a;
+	}
+
+	internal unsafe static boost.algorithm.detail.lt* DestroyFunctionBase(boost.algorithm.detail.lt* a)
+	{
+		InitFunctionBaseEmpty((boost.function_base*)a);
+		return a;
+	}
+
+	internal unsafe static std.cs* ReleaseCsHandle(std.cs* a)
+	{
+		kju((std.bh*)a);
+		return a;
+	}
+
+	/// <summary>
+	/// This builds a filter that selects exactly one scan. Only the storage type depends on
+	/// preferProfileData.
+	/// </summary>
+	internal static IBDASpecFilter CreateBdaSpecFilter(int scanId, [MarshalAs(UnmanagedType.U1)] bool preferProfileData)
+	{
+		IBDASpecFilter bDASpecFilter = new BDASpecFilter();
+		int[] array = new int[1];
+		array[0] = scanId;
+		bDASpecFilter.ScanIds = array;
+		bDASpecFilter.SpectrumType = (SpecType)2;
+		if (preferProfileData)
+		{
+			bDASpecFilter.DesiredMSStorageType = (DesiredMSStorageType)2;
+		}
+		else
+		{
+			bDASpecFilter.DesiredMSStorageType = (DesiredMSStorageType)3;
+		}
+		return bDASpecFilter;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool ReturnFalseMassHunter(MassHunterDataImpl* a)
+	{
+		return false;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool ReturnFalseMassHunterB(MassHunterDataImpl* a)
+	{
+		return false;
+	}
+
+	internal unsafe static int ReturnZeroMassHunter(MassHunterDataImpl* a)
+	{
+		return 0;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool ReturnFalseScanRecord(ScanRecordImpl* a)
+	{
+		return false;
+	}
+
+	internal unsafe static void DestroyXmlMetadataParser(XmlMetadataParser* a)
+	{
+		hea((std.bl*)a);
+	}
+
+	[SecuritySafeCritical]
+	internal unsafe static IBDAChromData GetChromData(ChromDataHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (IBDAChromData)gCHandle.Target;
+	}
+
+	[DebuggerStepThrough]
+	[SecurityCritical]
+	internal unsafe static void FreeChromDataHandle(ChromDataHandle* a)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gCHandle.Free();
+		*(long*)a = 0L;
+	}
+
+	[SpecialName]
+	internal unsafe static ChromDataHandle* AssignChromData(ChromDataHandle* a, ChromDataHandle* r)
+	{
+		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)r);
+		// A fresh handle to the same target is made here, so a and r each own a handle and each
+		// can be freed on its own. If r's slot is zero, the conversion throws.
+		IntPtr value = (IntPtr)GCHandle.Alloc(gCHandle.Target);
+		*(long*)a = (long)value.ToPointer();
+		return a;
+	}
+}
