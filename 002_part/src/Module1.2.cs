@@ -211,7 +211,7 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static global::std.nv* ConstructStdNvFrom(global::std.nv* a, global::dordalio.vendor_api.Agilent.Device* A_0, global::std._Container_base0* A_1)
+    internal unsafe static global::std.nv* ConstructStdNvFrom(global::std.nv* a, global::dordalio.vendor_api.Agilent.Native.Device* A_0, global::std._Container_base0* A_1)
     {
         Module1.klv((global::std.nz*)a, A_0, A_1);
         return a;

@@ -6,6 +6,7 @@ using System.Security;
 using System.Text;
 using dordalio.util;
 using dordalio.vendor_api.Agilent;
+using dordalio.vendor_api.Agilent.Native;
 using Agilent.MassSpectrometry.DataAnalysis;
 using Agilent.MassSpectrometry.MIDAC;
 

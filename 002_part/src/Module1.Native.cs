@@ -1,0 +1,69 @@
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// The members of the project's own native classes (part 003's placeholders) that Module1 calls.
+/// </summary>
+internal partial class Module1
+{
+    // Destructors: the placeholders own nothing, so nothing is released.
+    internal static unsafe void hdh(dordalio.vendor_api.Agilent.Native.Device* a)
+    {
+    }
+
+    internal static unsafe void hxa(dordalio.vendor_api.Bruker.Chromatogram* a)
+    {
+    }
+
+    internal static unsafe void kpb(dordalio.vendor_api.Shimadzu.Chromatogram* a)
+    {
+    }
+
+    /// <summary>Constructs the Bruker iterator's state: zeroes its 96 bytes.</summary>
+    internal static unsafe dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl* hxi(dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl* a)
+    {
+        *a = default(dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl);
+        return a;
+    }
+
+    // Binary data: a data pointer at 0 and an element count at 8. Assign copies the elements of the
+    // managed array that the GCHandle points at into a new buffer; clear frees the buffer.
+    internal static unsafe void kkr(dordalio.util.bt* a, void* handle)
+    {
+        AssignBinaryData(a, (double[])GCHandle.FromIntPtr((IntPtr)handle).Target, sizeof(double));
+    }
+
+    internal static unsafe void kjh(dordalio.util.bt* a)
+    {
+        ClearBinaryData(a, sizeof(double));
+    }
+
+    internal static unsafe void kkv(dordalio.util.br* a, void* handle)
+    {
+        AssignBinaryData(a, (float[])GCHandle.FromIntPtr((IntPtr)handle).Target, sizeof(float));
+    }
+
+    internal static unsafe void kkj(dordalio.util.br* a)
+    {
+        ClearBinaryData(a, sizeof(float));
+    }
+
+    private static unsafe void AssignBinaryData(void* a, Array values, ulong elementSize)
+    {
+        ClearBinaryData(a, elementSize);
+        ulong bytes = (ulong)values.Length * elementSize;
+        void* data = @new(bytes);
+        GCHandle pinned = GCHandle.Alloc(values, GCHandleType.Pinned);
+        Buffer.MemoryCopy(pinned.AddrOfPinnedObject().ToPointer(), data, bytes, bytes);
+        pinned.Free();
+        *(void**)a = data;
+        *(long*)((byte*)a + 8) = values.Length;
+    }
+
+    private static unsafe void ClearBinaryData(void* a, ulong elementSize)
+    {
+        delete(*(void**)a, (ulong)(*(long*)((byte*)a + 8)) * elementSize);
+        *(long*)a = 0L;
+        *(long*)((byte*)a + 8) = 0L;
+    }
+}

@@ -1,0 +1,14 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace dordalio.vendor_api.Thermo
+{
+    /// <summary>
+    /// Placeholder for the native object; the long field is storage only, never read.
+    /// </summary>
+    [NativeCppClass]
+    internal struct RawFile
+    {
+        private long nativeStorage;
+    }
+}
