@@ -12,6 +12,7 @@ namespace h
         private long nativeStorage;
     }
 }
+
 namespace i
 {
     [NativeCppClass]
@@ -20,6 +21,7 @@ namespace i
         private long nativeStorage;
     }
 }
+
 namespace j
 {
     [NativeCppClass]
@@ -28,6 +30,7 @@ namespace j
         private long nativeStorage;
     }
 }
+
 namespace k
 {
     [NativeCppClass]
