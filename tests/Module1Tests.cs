@@ -44,7 +44,7 @@ public unsafe class Module1Tests
         Assert.Throws<InvalidOperationException>(() => ReadDoubles(freed));
         Module1.FreeDoubleArrayHandle(&second);
 
-        wg filterSlot;
+        ScanFilterHandle filterSlot;
         var filter = new ScanFilter();
         Module1.AllocScanFilterHandle(&filterSlot);
         Module1.SetScanFilterHandle(&filterSlot, filter);
@@ -102,7 +102,7 @@ public unsafe class Module1Tests
     [Fact]
     public void ThermoHoldersDisposeOnlyWhatTheyReplace()
     {
-        msclr.wm managerSlot;
+        msclr.RawFileThreadManagerAutoHandle managerSlot;
         *(IntPtr*)&managerSlot = GCHandle.ToIntPtr(GCHandle.Alloc(null));
         var manager = new Disposable();
         var other = new Disposable();
@@ -118,7 +118,7 @@ public unsafe class Module1Tests
         Assert.Equal(msclr._detail_class._safe_false, Module1.ToSafeBoolString(&managerSlot));
         Assert.NotEqual(msclr._detail_class._safe_true, msclr._detail_class._safe_false);
 
-        msclr.wn dataSlot;
+        msclr.RawDataPlusAutoHandle dataSlot;
         *(IntPtr*)&dataSlot = GCHandle.ToIntPtr(GCHandle.Alloc(null));
         var data = new Disposable();
         Module1.SetRawDataPlusHandle(&dataSlot, data);

@@ -6,7 +6,7 @@ internal partial class Module1
 {
     [System.Security.SecuritySafeCritical]
     internal unsafe static global::Agilent.MassSpectrometry.DataAnalysis.IBDASpecData
-      GetBdaSpecDataHandle(global::ob* a)
+      GetBdaSpecDataHandle(global::BdaSpecDataHandle* a)
     {
         // The native slot holds a GCHandle as a 64-bit IntPtr, and the managed object stays
         // reachable from native code only through it. Casting a zeroed slot to GCHandle throws
@@ -18,7 +18,7 @@ internal partial class Module1
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
     internal unsafe static void
-      FreeBdaSpecDataHandle(global::ob* a)
+      FreeBdaSpecDataHandle(global::BdaSpecDataHandle* a)
     {
         // The handle is freed first and the slot is zeroed after. Once zeroed, a second Free
         // throws on the cast instead of freeing a handle that may since have been reused.
@@ -29,7 +29,7 @@ internal partial class Module1
 
     [System.Security.SecuritySafeCritical]
     internal unsafe static global::Agilent.MassSpectrometry.DataAnalysis.IMSScanRecord
-      GetMsScanRecordHandle(global::oc* a)
+      GetMsScanRecordHandle(global::MsScanRecordHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         return (global::Agilent.MassSpectrometry.DataAnalysis.IMSScanRecord)gcHandle.Target;
@@ -38,7 +38,7 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
     internal unsafe static void
-      FreeMsScanRecordHandle(global::oc* a)
+      FreeMsScanRecordHandle(global::MsScanRecordHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         (gcHandle).Free();
@@ -47,7 +47,7 @@ internal partial class Module1
 
     [System.Security.SecuritySafeCritical]
     internal unsafe static global::System.Collections.Generic.Dictionary<string, global::Agilent.MassSpectrometry.DataAnalysis.ISignalInfo>
-      GetSignalInfoMapHandle(global::od* a)
+      GetSignalInfoMapHandle(global::SignalInfoMapHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         return (global::System.Collections.Generic.Dictionary<string, global::Agilent.MassSpectrometry.DataAnalysis.ISignalInfo>)gcHandle.Target;
@@ -55,9 +55,9 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal unsafe static global::od*
+    internal unsafe static global::SignalInfoMapHandle*
       SetSignalInfoMapHandle(
-        global::od* a,
+        global::SignalInfoMapHandle* a,
         global::System.Collections.Generic.Dictionary<string, global::Agilent.MassSpectrometry.DataAnalysis.ISignalInfo> t)
     {
         // Only the target is replaced, so the handle value in the slot never changes. Passing null
@@ -70,7 +70,7 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
     internal unsafe static void
-      FreeSignalInfoMapHandle(global::od* a)
+      FreeSignalInfoMapHandle(global::SignalInfoMapHandle* a)
     {
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)a);
         gcHandle.Free();
@@ -79,8 +79,8 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecuritySafeCritical]
-    internal unsafe static global::od*
-      AllocSignalInfoMapHandle(global::od* a)
+    internal unsafe static global::SignalInfoMapHandle*
+      AllocSignalInfoMapHandle(global::SignalInfoMapHandle* a)
     {
         // Allocates a handle with a null target so the slot exists before any object does. Set can
         // then swap the target in place, and the IntPtr native code holds stays the same for the
@@ -95,7 +95,7 @@ internal partial class Module1
 
     [System.Security.SecuritySafeCritical]
     internal static unsafe global::Agilent.MassSpectrometry.DataAnalysis.IBDAChromData[]
-      GetChromDataArrayHandle(global::oe* a)
+      GetChromDataArrayHandle(global::ChromDataArrayHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         return (global::Agilent.MassSpectrometry.DataAnalysis.IBDAChromData[])gcHandle.Target;
@@ -103,8 +103,8 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal unsafe static global::oe*
-      SetChromDataArrayHandle(global::oe* a, global::Agilent.MassSpectrometry.DataAnalysis.IBDAChromData[] t)
+    internal unsafe static global::ChromDataArrayHandle*
+      SetChromDataArrayHandle(global::ChromDataArrayHandle* a, global::Agilent.MassSpectrometry.DataAnalysis.IBDAChromData[] t)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         gcHandle.Target = (object)t;
@@ -114,7 +114,7 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
     internal unsafe static void
-    FreeChromDataArrayHandle(global::oe* a)
+    FreeChromDataArrayHandle(global::ChromDataArrayHandle* a)
     {
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)a);
         gcHandle.Free();
@@ -123,8 +123,8 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecuritySafeCritical]
-    internal unsafe static global::oe*
-      AllocChromDataArrayHandle(global::oe* a)
+    internal unsafe static global::ChromDataArrayHandle*
+      AllocChromDataArrayHandle(global::ChromDataArrayHandle* a)
     {
         IntPtr p =
           (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(
@@ -135,7 +135,7 @@ internal partial class Module1
 
     [System.Security.SecuritySafeCritical]
     internal unsafe static global::Agilent.MassSpectrometry.DataAnalysis.IMsdrDataReader
-      GetMsdrReaderHandle(global::of* a)
+      GetMsdrReaderHandle(global::MsdrReaderHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         return (global::Agilent.MassSpectrometry.DataAnalysis.IMsdrDataReader)gcHandle.Target;
@@ -143,7 +143,7 @@ internal partial class Module1
 
     [System.Security.SecuritySafeCritical]
     internal unsafe static global::Agilent.MassSpectrometry.DataAnalysis.IMsdrDataReader
-      GetMsdrReaderRefHandle(global::of* a)
+      GetMsdrReaderRefHandle(global::MsdrReaderHandle* a)
     {
         // Reads the target exactly as GetMsdrReaderHandle does. Both return the same object and
         // neither changes ownership.
@@ -153,9 +153,9 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal unsafe static global::of*
+    internal unsafe static global::MsdrReaderHandle*
       SetMsdrReaderHandle(
-        global::of* a,
+        global::MsdrReaderHandle* a,
         global::Agilent.MassSpectrometry.DataAnalysis.IMsdrDataReader t)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
@@ -166,7 +166,7 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
     internal unsafe static void
-      FreeMsdrReaderHandle(global::of* a)
+      FreeMsdrReaderHandle(global::MsdrReaderHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         gcHandle.Free();
@@ -175,8 +175,8 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecuritySafeCritical]
-    internal unsafe static global::of*
-      AllocMsdrReaderHandle(global::of* a)
+    internal unsafe static global::MsdrReaderHandle*
+      AllocMsdrReaderHandle(global::MsdrReaderHandle* a)
     {
         IntPtr p =
           (IntPtr)GCHandle.Alloc(
@@ -187,7 +187,7 @@ internal partial class Module1
 
     [System.Security.SecuritySafeCritical]
     internal unsafe static global::Agilent.MassSpectrometry.DataAnalysis.IBDAMSScanFileInformation
-      GetScanFileInfoHandle(global::kh* a)
+      GetScanFileInfoHandle(global::ScanFileInfoHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         return (global::Agilent.MassSpectrometry.DataAnalysis.IBDAMSScanFileInformation)gcHandle.Target;
@@ -195,9 +195,9 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal unsafe static global::kh*
+    internal unsafe static global::ScanFileInfoHandle*
       SetScanFileInfoHandle(
-        global::kh* a,
+        global::ScanFileInfoHandle* a,
         global::Agilent.MassSpectrometry.DataAnalysis.IBDAMSScanFileInformation t)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
@@ -559,7 +559,7 @@ internal partial class Module1
 
     [System.Security.SecuritySafeCritical]
     internal unsafe static global::System.Collections.Generic.Dictionary<System.ValueTuple<short, short>, global::Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo>
-    GetMassEventInfoMapHandle(global::sc* a)
+    GetMassEventInfoMapHandle(global::MassEventInfoMapHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         return (Dictionary<ValueTuple<short, short>, Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo>)gcHandle.Target;
@@ -567,9 +567,9 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal unsafe static global::sc*
+    internal unsafe static global::MassEventInfoMapHandle*
     SetMassEventInfoMapHandle(
-      global::sc* a, System.Collections.Generic.Dictionary<System.ValueTuple<short, short>, Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo> t)
+      global::MassEventInfoMapHandle* a, System.Collections.Generic.Dictionary<System.ValueTuple<short, short>, Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo> t)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         gcHandle.Target = (object)t;
@@ -580,7 +580,7 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
     internal unsafe static void
-    FreeMassEventInfoMapHandle(global::sc* a)
+    FreeMassEventInfoMapHandle(global::MassEventInfoMapHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         gcHandle.Free();
@@ -589,8 +589,8 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecuritySafeCritical]
-    internal unsafe static global::sc*
-    AllocMassEventInfoMapHandle(global::sc* a)
+    internal unsafe static global::MassEventInfoMapHandle*
+    AllocMassEventInfoMapHandle(global::MassEventInfoMapHandle* a)
     {
         IntPtr p =
           (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(
@@ -601,7 +601,7 @@ internal partial class Module1
 
     [System.Security.SecuritySafeCritical]
     internal unsafe static global::Shimadzu.LabSolutions.IO.Data.DataObject
-    GetDataObjectHandle(global::sd* a)
+    GetDataObjectHandle(global::DataObjectHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         return (Shimadzu.LabSolutions.IO.Data.DataObject)gcHandle.Target;
@@ -609,7 +609,7 @@ internal partial class Module1
 
     [System.Security.SecuritySafeCritical]
     internal unsafe static global::Shimadzu.LabSolutions.IO.Data.DataObject
-    GetDataObjectRefHandle(global::sd* a)
+    GetDataObjectRefHandle(global::DataObjectHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         return (Shimadzu.LabSolutions.IO.Data.DataObject)gcHandle.Target;
@@ -617,8 +617,8 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal unsafe static global::sd*
-    SetDataObjectHandle(global::sd* a, global::Shimadzu.LabSolutions.IO.Data.DataObject t)
+    internal unsafe static global::DataObjectHandle*
+    SetDataObjectHandle(global::DataObjectHandle* a, global::Shimadzu.LabSolutions.IO.Data.DataObject t)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         gcHandle.Target = (object)t;
@@ -628,7 +628,7 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
     internal unsafe static void
-    FreeDataObjectHandle(global::sd* a)
+    FreeDataObjectHandle(global::DataObjectHandle* a)
     {
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)a);
         gcHandle.Free();
@@ -637,8 +637,8 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecuritySafeCritical]
-    internal unsafe static global::sd*
-    AllocDataObjectHandle(global::sd* a)
+    internal unsafe static global::DataObjectHandle*
+    AllocDataObjectHandle(global::DataObjectHandle* a)
     {
         IntPtr p =
           (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(
@@ -649,7 +649,7 @@ internal partial class Module1
 
     [System.Security.SecuritySafeCritical]
     internal unsafe static global::Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo
-    GetMassEventInfoHandle(global::se* a)
+    GetMassEventInfoHandle(global::MassEventInfoHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         return (Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo)gcHandle.Target;
@@ -657,7 +657,7 @@ internal partial class Module1
 
     [System.Security.SecuritySafeCritical]
     internal unsafe static global::Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo
-    GetMassEventInfoRefHandle(global::se* a)
+    GetMassEventInfoRefHandle(global::MassEventInfoHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         return (Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo)gcHandle.Target;
@@ -666,7 +666,7 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
     internal unsafe static void
-    FreeMassEventInfoHandle(global::se* a)
+    FreeMassEventInfoHandle(global::MassEventInfoHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         gcHandle.Free();
@@ -675,7 +675,7 @@ internal partial class Module1
 
     [System.Security.SecuritySafeCritical]
     internal unsafe static global::Shimadzu.LabSolutions.IO.Generic.MassSpectrumObject
-    GetMassSpectrumHandle(global::sf* a)
+    GetMassSpectrumHandle(global::MassSpectrumHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         return (Shimadzu.LabSolutions.IO.Generic.MassSpectrumObject)gcHandle.Target;
@@ -684,7 +684,7 @@ internal partial class Module1
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
     internal unsafe static void
-    FreeMassSpectrumHandle(global::sf* a)
+    FreeMassSpectrumHandle(global::MassSpectrumHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         gcHandle.Free();
@@ -860,7 +860,7 @@ internal partial class Module1
 
     [System.Security.SecuritySafeCritical]
     internal unsafe static global::ThermoFisher.CommonCore.Data.Interfaces.IScanFilter
-    GetScanFilterHandle(global::wg* a)
+    GetScanFilterHandle(global::ScanFilterHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         return (global::ThermoFisher.CommonCore.Data.Interfaces.IScanFilter)gcHandle.Target;
@@ -868,7 +868,7 @@ internal partial class Module1
 
     [System.Security.SecuritySafeCritical]
     internal unsafe static global::ThermoFisher.CommonCore.Data.Interfaces.IScanFilter
-    GetScanFilterRefHandle(global::wg* a)
+    GetScanFilterRefHandle(global::ScanFilterHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         return (global::ThermoFisher.CommonCore.Data.Interfaces.IScanFilter)gcHandle.Target;
@@ -876,8 +876,8 @@ internal partial class Module1
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal unsafe static global::wg*
-    SetScanFilterHandle(global::wg* a, global::ThermoFisher.CommonCore.Data.Interfaces.IScanFilter t)
+    internal unsafe static global::ScanFilterHandle*
+    SetScanFilterHandle(global::ScanFilterHandle* a, global::ThermoFisher.CommonCore.Data.Interfaces.IScanFilter t)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         gcHandle.Target = (object)t;
@@ -887,7 +887,7 @@ internal partial class Module1
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
     internal unsafe static void
-    FreeScanFilterHandle(global::wg* a)
+    FreeScanFilterHandle(global::ScanFilterHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         gcHandle.Free();
@@ -896,8 +896,8 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecuritySafeCritical]
-    internal unsafe static global::wg*
-    AllocScanFilterHandle(global::wg* a)
+    internal unsafe static global::ScanFilterHandle*
+    AllocScanFilterHandle(global::ScanFilterHandle* a)
     {
         IntPtr p =
           (IntPtr)GCHandle.Alloc(
@@ -908,7 +908,7 @@ internal partial class Module1
 
     [System.Security.SecuritySafeCritical]
     internal unsafe static global::ThermoFisher.CommonCore.Data.Interfaces.IFilterParser
-    GetFilterParserHandle(global::wh* a)
+    GetFilterParserHandle(global::FilterParserHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         return (global::ThermoFisher.CommonCore.Data.Interfaces.IFilterParser)gcHandle.Target;
@@ -916,8 +916,8 @@ internal partial class Module1
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    internal unsafe static global::wh*
-    SetFilterParserHandle(global::wh* a, global::ThermoFisher.CommonCore.Data.Interfaces.IFilterParser t)
+    internal unsafe static global::FilterParserHandle*
+    SetFilterParserHandle(global::FilterParserHandle* a, global::ThermoFisher.CommonCore.Data.Interfaces.IFilterParser t)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         gcHandle.Target = (object)t;
@@ -927,7 +927,7 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
     internal unsafe static void
-    FreeFilterParserHandle(global::wh* a)
+    FreeFilterParserHandle(global::FilterParserHandle* a)
     {
         GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
         gcHandle.Free();
@@ -936,8 +936,8 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecuritySafeCritical]
-    internal unsafe static global::wh*
-    AllocFilterParserHandle(global::wh* a)
+    internal unsafe static global::FilterParserHandle*
+    AllocFilterParserHandle(global::FilterParserHandle* a)
     {
         IntPtr p =
           (IntPtr)GCHandle.Alloc(
@@ -989,31 +989,31 @@ internal partial class Module1
     }
 
     internal unsafe static void
-    SetRawFileThreadManager(global::msclr.wm* a, global::ThermoFisher.CommonCore.Data.Interfaces.IRawFileThreadManager _new_ptr)
+    SetRawFileThreadManager(global::msclr.RawFileThreadManagerAutoHandle* a, global::ThermoFisher.CommonCore.Data.Interfaces.IRawFileThreadManager _new_ptr)
     {
         // The old object is disposed only when a different one is assigned. Assigning the object
         // already held leaves it alone, so it is not disposed while still in use.
-        if ((object)Module1.iln((global::xr*)a) != (object)_new_ptr)
+        if ((object)Module1.iln((global::RawFileThreadManagerHandle*)a) != (object)_new_ptr)
         {
-            if ((object)Module1.iln((global::xr*)a) != null)
+            if ((object)Module1.iln((global::RawFileThreadManagerHandle*)a) != null)
             {
-                global::ThermoFisher.CommonCore.Data.Interfaces.IRawFileThreadManager current = Module1.iln((global::xr*)a);
+                global::ThermoFisher.CommonCore.Data.Interfaces.IRawFileThreadManager current = Module1.iln((global::RawFileThreadManagerHandle*)a);
                 if ((object)current != null)
                     ((System.IDisposable)current).Dispose();
             }
             // Storing null is allowed. The previous object is disposed and the holder ends up
             // empty.
-            Module1.ilo((global::xr*)a, _new_ptr);
+            Module1.ilo((global::RawFileThreadManagerHandle*)a, _new_ptr);
         }
     }
 
     internal unsafe static string
-    ToSafeBoolString(global::msclr.wm* a)
+    ToSafeBoolString(global::msclr.RawFileThreadManagerAutoHandle* a)
     {
         string result;
         // Returns one of two fixed marker strings instead of a bool, chosen by whether an object
         // is held.
-        if ((object)Module1.iln((global::xr*)a) != null)
+        if ((object)Module1.iln((global::RawFileThreadManagerHandle*)a) != null)
             result = global::msclr._detail_class._safe_true;
         else
             result = global::msclr._detail_class._safe_false;
@@ -1021,19 +1021,19 @@ internal partial class Module1
     }
 
     internal unsafe static void
-    SetRawDataPlusHandle(global::msclr.wn* a, global::ThermoFisher.CommonCore.Data.Interfaces.IRawDataPlus _new_ptr)
+    SetRawDataPlusHandle(global::msclr.RawDataPlusAutoHandle* a, global::ThermoFisher.CommonCore.Data.Interfaces.IRawDataPlus _new_ptr)
     {
         // As in SetRawFileThreadManager, reassigning the current object does nothing. Any other
         // value disposes the old one first, then stores the new one.
-        if ((object)Module1.ilq((global::xs*)a) != (object)_new_ptr)
+        if ((object)Module1.ilq((global::RawDataPlusHandle*)a) != (object)_new_ptr)
         {
-            if ((object)Module1.ilq((global::xs*)a) != null)
+            if ((object)Module1.ilq((global::RawDataPlusHandle*)a) != null)
             {
-                global::ThermoFisher.CommonCore.Data.Interfaces.IRawDataPlus current = Module1.ilq((global::xs*)a);
+                global::ThermoFisher.CommonCore.Data.Interfaces.IRawDataPlus current = Module1.ilq((global::RawDataPlusHandle*)a);
                 if ((object)current != null)
                     ((System.IDisposable)current).Dispose();
             }
-            Module1.ilr((global::xs*)a, _new_ptr);
+            Module1.ilr((global::RawDataPlusHandle*)a, _new_ptr);
         }
     }
 

@@ -791,7 +791,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal unsafe static void FreeKhHandle(KhHandle* a)
+	internal unsafe static void FreeScanFileInfoHandle(ScanFileInfoHandle* a)
 	{
 		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
 		gCHandle.Free();
@@ -800,7 +800,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal unsafe static KhHandle* AllocKhHandle(KhHandle* a)
+	internal unsafe static ScanFileInfoHandle* AllocScanFileInfoHandle(ScanFileInfoHandle* a)
 	{
 		IntPtr value = (IntPtr)GCHandle.Alloc(null);
 		*(long*)a = (long)value.ToPointer();

@@ -41,7 +41,7 @@ internal struct FrameInfoHandle
 }
 
 [NativeCppClass]
-internal struct KhHandle
+internal struct ScanFileInfoHandle
 {
     private long nativeStorage;
 }
@@ -65,85 +65,79 @@ internal struct ChromDataHandle
 }
 
 [NativeCppClass]
-internal struct ob
+internal struct BdaSpecDataHandle
 {
     private long nativeStorage;
 }
 
 [NativeCppClass]
-internal struct oc
+internal struct MsScanRecordHandle
 {
     private long nativeStorage;
 }
 
 [NativeCppClass]
-internal struct od
+internal struct SignalInfoMapHandle
 {
     private long nativeStorage;
 }
 
 [NativeCppClass]
-internal struct oe
+internal struct ChromDataArrayHandle
 {
     private long nativeStorage;
 }
 
 [NativeCppClass]
-internal struct of
+internal struct MsdrReaderHandle
 {
     private long nativeStorage;
 }
 
 [NativeCppClass]
-internal struct kh
+internal struct MassEventInfoMapHandle
 {
     private long nativeStorage;
 }
 
 [NativeCppClass]
-internal struct sc
+internal struct DataObjectHandle
 {
     private long nativeStorage;
 }
 
 [NativeCppClass]
-internal struct sd
+internal struct MassEventInfoHandle
 {
     private long nativeStorage;
 }
 
 [NativeCppClass]
-internal struct se
+internal struct MassSpectrumHandle
 {
     private long nativeStorage;
 }
 
 [NativeCppClass]
-internal struct sf
+internal struct ScanFilterHandle
 {
     private long nativeStorage;
 }
 
 [NativeCppClass]
-internal struct wg
+internal struct FilterParserHandle
 {
     private long nativeStorage;
 }
 
 [NativeCppClass]
-internal struct wh
+internal struct RawFileThreadManagerHandle
 {
     private long nativeStorage;
 }
 
 [NativeCppClass]
-internal struct xr
-{
-    private long nativeStorage;
-}
-
-[NativeCppClass]
-internal struct xs
+internal struct RawDataPlusHandle
 {
     private long nativeStorage;
 }
@@ -151,13 +145,13 @@ internal struct xs
 namespace msclr
 {
     [NativeCppClass]
-    internal struct wm
+    internal struct RawFileThreadManagerAutoHandle
     {
         private long nativeStorage;
     }
 
     [NativeCppClass]
-    internal struct wn
+    internal struct RawDataPlusAutoHandle
     {
         private long nativeStorage;
     }
@@ -173,23 +167,23 @@ namespace msclr
 internal partial class Module1
 {
     // The Thermo holders' slots: read and set the target of the GCHandle they hold.
-    internal static unsafe ThermoFisher.CommonCore.Data.Interfaces.IRawFileThreadManager iln(xr* a)
+    internal static unsafe ThermoFisher.CommonCore.Data.Interfaces.IRawFileThreadManager iln(RawFileThreadManagerHandle* a)
     {
         return (ThermoFisher.CommonCore.Data.Interfaces.IRawFileThreadManager)GCHandle.FromIntPtr(*(IntPtr*)a).Target;
     }
 
-    internal static unsafe void ilo(xr* a, ThermoFisher.CommonCore.Data.Interfaces.IRawFileThreadManager target)
+    internal static unsafe void ilo(RawFileThreadManagerHandle* a, ThermoFisher.CommonCore.Data.Interfaces.IRawFileThreadManager target)
     {
         GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)a);
         handle.Target = target;
     }
 
-    internal static unsafe ThermoFisher.CommonCore.Data.Interfaces.IRawDataPlus ilq(xs* a)
+    internal static unsafe ThermoFisher.CommonCore.Data.Interfaces.IRawDataPlus ilq(RawDataPlusHandle* a)
     {
         return (ThermoFisher.CommonCore.Data.Interfaces.IRawDataPlus)GCHandle.FromIntPtr(*(IntPtr*)a).Target;
     }
 
-    internal static unsafe void ilr(xs* a, ThermoFisher.CommonCore.Data.Interfaces.IRawDataPlus target)
+    internal static unsafe void ilr(RawDataPlusHandle* a, ThermoFisher.CommonCore.Data.Interfaces.IRawDataPlus target)
     {
         GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)a);
         handle.Target = target;
