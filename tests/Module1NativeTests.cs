@@ -157,16 +157,16 @@ public unsafe class Module1NativeTests
         SetString(&missing, "delta");
 
         long iterator;
-        Module1.CopyStdWcWithKeyval((std.wi*)&map, (std.wc*)&iterator, &key);
+        Module1.FindStdWc((std.wi*)&map, (std.wc*)&iterator, &key);
         Assert.Equal((long)beta, iterator);
-        Module1.CopyStdWcWithKeyval((std.wi*)&map, (std.wc*)&iterator, &missing);
+        Module1.FindStdWc((std.wi*)&map, (std.wc*)&iterator, &missing);
         Assert.Equal((long)head, iterator);
-        Module1.CopyStdWcFromWi((std.wi*)&map, (std.wc*)&iterator);
+        Module1.BeginStdWc((std.wi*)&map, (std.wc*)&iterator);
         Assert.Equal((long)alpha, iterator);
         Assert.Equal((long)(alpha + 32), (long)Module1.GetStdVwAtOffset((std.vv*)&iterator));
-        Module1.CopyStdVvWithKeyval((std.wk*)&map, (std.vv*)&iterator, &key);
+        Module1.FindStdVv((std.wk*)&map, (std.vv*)&iterator, &key);
         Assert.Equal((long)beta, iterator);
-        Module1.BuildFromKeyVal((std.gp*)&map, (std.gq*)&iterator, &missing);
+        Module1.FindGq((std.gp*)&map, (std.gq*)&iterator, &missing);
         Assert.Equal((long)head, iterator);
     }
 
@@ -174,15 +174,15 @@ public unsafe class Module1NativeTests
     public void PointerRulesHoldAsWritten()
     {
         long one = 1, two = 2, otherOne = 1;
-        Assert.True(Module1.EqualsLong((std.gk*)&one, (std.gk*)&two));
-        Assert.True(Module1.EqualsBh((std.bh*)&one, (std.bh*)&two));
-        Assert.False(Module1.EqualsBh((std.bh*)&one, (std.bh*)&otherOne));
+        Assert.True(Module1.NotEqualLong((std.gk*)&one, (std.gk*)&two));
+        Assert.True(Module1.NotEqualBh((std.bh*)&one, (std.bh*)&two));
+        Assert.False(Module1.NotEqualBh((std.bh*)&one, (std.bh*)&otherOne));
         Assert.True(Module1.EqualBh((std.bh*)&one, (std.bh*)&otherOne));
 
         ulong left = 5, right = 5, small = 3;
         Assert.True(Module1.MaxUlongPointer(&left, &right) == &left);
-        Assert.True(Module1.MaxUlongRight(&left, &small) == &small);
-        Assert.True(Module1.MaxUlongRight(&small, &left) == &small);
+        Assert.True(Module1.MinUlongPointer(&left, &small) == &small);
+        Assert.True(Module1.MinUlongPointer(&small, &left) == &small);
 
         Assert.Equal(255, Module1.ToByteChar(-1));
         Assert.Equal(0, Module1.ToSbyteChar(256));

@@ -947,7 +947,7 @@ internal partial class Module1
     }
 
     internal unsafe static global::std.wc*
-    CopyStdWcWithKeyval(global::std.wi* a, global::std.wc* b, global::std.bl* _Keyval)
+    FindStdWc(global::std.wi* a, global::std.wc* b, global::std.bl* _Keyval)
     {
         global::std.wt* found;
         // The head is fetched before the key search, and both are passed on so the result can be
@@ -959,7 +959,7 @@ internal partial class Module1
     }
 
     internal unsafe static global::std.wc*
-    CopyStdWcFromWi(global::std.wi* a, global::std.wc* b)
+    BeginStdWc(global::std.wi* a, global::std.wc* b)
     {
         global::std.wu* head = Module1.kvb((global::std.wu*)a);
         // The head's first word is taken as the first node, giving an iterator to the beginning.
@@ -968,7 +968,7 @@ internal partial class Module1
     }
 
     internal unsafe static global::std.vv*
-    CopyStdVvWithKeyval(global::std.wk* a, global::std.vv* b, global::std.bl* _Keyval)
+    FindStdVv(global::std.wk* a, global::std.vv* b, global::std.bl* _Keyval)
     {
         global::std.wv* found;
         global::std.ww* head = Module1.kvg((global::std.ww*)a);
@@ -980,10 +980,10 @@ internal partial class Module1
     }
 
     internal unsafe static global::std.vv*
-    CopyStdVvFromWk(global::std.wk* a, global::std.vv* b)
+    BeginStdVv(global::std.wk* a, global::std.vv* b)
     {
         global::std.ww* head = Module1.kvg((global::std.ww*)a);
-        // Uses the first word of the head as the starting node, as CopyStdWcFromWi does.
+        // Uses the first word of the head as the starting node, as BeginStdWc does.
         Module1.ktr(b, (global::std.wv*)*(long*)head, head);
         return b;
     }

@@ -248,7 +248,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool EqualsLong(std.gk* a, std.gk* _Right)
+	internal unsafe static bool NotEqualLong(std.gk* a, std.gk* _Right)
 	{
 		// This returns true when the two stored values differ.
 		return *(long*)a != *(long*)_Right ? true : false;
@@ -259,13 +259,13 @@ internal partial class Module1
 		heh(a);
 	}
 
-	internal unsafe static std.gq* BuildFromKeyVal(std.gp* a, std.gq* b, std.bl* _Keyval)
+	internal unsafe static std.gq* FindGq(std.gp* a, std.gq* b, std.bl* _Keyval)
 	{
 		*(long*)b = (long)hfu(a, _Keyval);
 		return b;
 	}
 
-	internal unsafe static std.gq* CopyGq(std.gp* a, std.gq* b)
+	internal unsafe static std.gq* EndGq(std.gp* a, std.gq* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
@@ -348,7 +348,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool EqualsBh(std.bh* a, std.bh* _Right)
+	internal unsafe static bool NotEqualBh(std.bh* a, std.bh* _Right)
 	{
 		// This returns true when the stored pointers differ. EqualBh below is the equality test.
 		return (*(long*)a != *(long*)_Right) ? true : false;
@@ -399,7 +399,7 @@ internal partial class Module1
 		return hgj(_Left, _Right);
 	}
 
-	internal unsafe static ulong* MaxUlongRight(ulong* _Left, ulong* _Right)
+	internal unsafe static ulong* MinUlongPointer(ulong* _Left, ulong* _Right)
 	{
 		ulong* result;
 		// This returns the pointer to the smaller value. On a tie it returns _Left.
@@ -970,7 +970,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static boost.algorithm.detail.lt* DestroyFunctionBase(boost.algorithm.detail.lt* a)
+	internal unsafe static boost.algorithm.detail.lt* InitAlgorithmDetailLt(boost.algorithm.detail.lt* a)
 	{
 		InitFunctionBaseEmpty((boost.function_base*)a);
 		return a;
