@@ -40,26 +40,26 @@ internal partial class Module1
 	{
 		// The slot holds a GCHandle stored as a raw 64-bit value. The array returned is the one
 		// the handle holds, not a copy, so writes to it are seen by every holder of the slot.
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		return (long[])gCHandle.Target;
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (long[])gcHandle.Target;
 	}
 
 	[SecuritySafeCritical]
 	internal unsafe static long[] GetLongArrayCopy(LongArrayHandle* a)
 	{
 		// This returns the same array reference as GetLongArray, and nothing is copied.
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		return (long[])gCHandle.Target;
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (long[])gcHandle.Target;
 	}
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	internal unsafe static LongArrayHandle* SetLongArrayHandle(LongArrayHandle* a, long[] t)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
 		// The handle value stays the same and only its target changes, so every copy of the slot
 		// sees the new array. The previous array is no longer pinned through this handle.
-		gCHandle.Target = t;
+		gcHandle.Target = t;
 		return a;
 	}
 
@@ -67,10 +67,10 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static void FreeLongArrayHandle(LongArrayHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
 		// The slot is zeroed after Free. A second Free, Get or Set on it then throws, because
 		// converting a zero IntPtr to a GCHandle fails, and a released handle is never touched.
-		gCHandle.Free();
+		gcHandle.Free();
 		*(long*)a = 0L;
 	}
 
@@ -81,31 +81,30 @@ internal partial class Module1
 		// A pinned handle is created with no target, and SetLongArrayHandle fills it later. A
 		// pinned handle accepts only blittable targets such as primitive arrays. The
 		// interface-typed handles further down are normal handles for that reason.
-		IntPtr value = (IntPtr)GCHandle.Alloc(null, GCHandleType.Pinned);
-		*(long*)a = (long)value.ToPointer();
+		*(IntPtr*)a = (IntPtr)GCHandle.Alloc(null, GCHandleType.Pinned);
 		return a;
 	}
 
 	[SecuritySafeCritical]
 	internal unsafe static float[] GetFloatArray(FloatArrayHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		return (float[])gCHandle.Target;
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (float[])gcHandle.Target;
 	}
 
 	[SecuritySafeCritical]
 	internal unsafe static float[] GetFloatArrayCopy(FloatArrayHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		return (float[])gCHandle.Target;
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (float[])gcHandle.Target;
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
 	internal unsafe static FloatArrayHandle* SetFloatArrayHandle(FloatArrayHandle* a, float[] t)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		gCHandle.Target = t;
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gcHandle.Target = t;
 		return a;
 	}
 
@@ -113,8 +112,8 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static void FreeFloatArrayHandle(FloatArrayHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		gCHandle.Free();
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gcHandle.Free();
 		*(long*)a = 0L;
 	}
 
@@ -122,31 +121,30 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static FloatArrayHandle* AllocFloatArrayHandle(FloatArrayHandle* a)
 	{
-		IntPtr value = (IntPtr)GCHandle.Alloc(null, GCHandleType.Pinned);
-		*(long*)a = (long)value.ToPointer();
+		*(IntPtr*)a = (IntPtr)GCHandle.Alloc(null, GCHandleType.Pinned);
 		return a;
 	}
 
 	[SecuritySafeCritical]
 	internal unsafe static double[] GetDoubleArray(DoubleArrayHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		return (double[])gCHandle.Target;
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (double[])gcHandle.Target;
 	}
 
 	[SecuritySafeCritical]
 	internal unsafe static double[] GetDoubleArrayCopy(DoubleArrayHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		return (double[])gCHandle.Target;
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (double[])gcHandle.Target;
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
 	internal unsafe static DoubleArrayHandle* SetDoubleArrayHandle(DoubleArrayHandle* a, double[] t)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		gCHandle.Target = t;
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gcHandle.Target = t;
 		return a;
 	}
 
@@ -154,8 +152,8 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static void FreeDoubleArrayHandle(DoubleArrayHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		gCHandle.Free();
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gcHandle.Free();
 		*(long*)a = 0L;
 	}
 
@@ -163,8 +161,7 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static DoubleArrayHandle* AllocDoubleArrayHandle(DoubleArrayHandle* a)
 	{
-		IntPtr value = (IntPtr)GCHandle.Alloc(null, GCHandleType.Pinned);
-		*(long*)a = (long)value.ToPointer();
+		*(IntPtr*)a = (IntPtr)GCHandle.Alloc(null, GCHandleType.Pinned);
 		return a;
 	}
 
@@ -193,8 +190,7 @@ internal partial class Module1
 
 	internal static long MinLongValue()
 	{
-		long result = long.MinValue;
-		return result;
+		return long.MinValue;
 	}
 
 	internal unsafe static void DestroyContainerBase(std._Container_base0* a)
@@ -251,7 +247,7 @@ internal partial class Module1
 	internal unsafe static bool NotEqualLong(std.gk* a, std.gk* _Right)
 	{
 		// This returns true when the two stored values differ.
-		return *(long*)a != *(long*)_Right ? true : false;
+		return *(long*)a != *(long*)_Right;
 	}
 
 	internal unsafe static void DestroyNowideBuffer(boost.nowide.gl* a)
@@ -317,8 +313,7 @@ internal partial class Module1
 
 	internal static int MinusOne()
 	{
-		int result = -1;
-		return result;
+		return -1;
 	}
 
 	internal unsafe static std.cs* IncrementCs(std.cs* a)
@@ -336,7 +331,7 @@ internal partial class Module1
 	{
 		ulong* result;
 		// The values are compared as unsigned. A tie returns _Left.
-		if ((ulong)(*(long*)_Left) >= (ulong)(*(long*)_Right))
+		if (*_Left >= *_Right)
 		{
 			result = _Left;
 		}
@@ -351,7 +346,7 @@ internal partial class Module1
 	internal unsafe static bool NotEqualBh(std.bh* a, std.bh* _Right)
 	{
 		// This returns true when the stored pointers differ. EqualBh below is the equality test.
-		return (*(long*)a != *(long*)_Right) ? true : false;
+		return *(long*)a != *(long*)_Right;
 	}
 
 	internal unsafe static std.bh* IncrementBh(std.bh* a)
@@ -390,7 +385,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool EqualBh(std.bh* a, std.bh* _Right)
 	{
-		return (*(long*)a == *(long*)_Right) ? true : false;
+		return *(long*)a == *(long*)_Right;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -403,7 +398,7 @@ internal partial class Module1
 	{
 		ulong* result;
 		// This returns the pointer to the smaller value. On a tie it returns _Left.
-		if ((ulong)(*(long*)_Right) >= (ulong)(*(long*)_Left))
+		if (*_Right >= *_Left)
 		{
 			result = _Left;
 		}
@@ -436,7 +431,7 @@ internal partial class Module1
 	internal unsafe static ulong MaxUlongConstant(std.bl* a)
 	{
 		// This is long.MaxValue taken as unsigned, 2^63 − 1, not the ulong maximum.
-		return 9223372036854775807uL;
+		return long.MaxValue;
 	}
 
 	internal unsafe static sbyte* GetCharPointerAlt(std.bl* a)
@@ -484,8 +479,7 @@ internal partial class Module1
 
 	internal static long MaxLongValue()
 	{
-		long result = 9223372036854775807L;
-		return result;
+		return long.MaxValue;
 	}
 
 	internal unsafe static void* DestroyAgilentDevice(Device* a, uint A_0)
@@ -563,7 +557,7 @@ internal partial class Module1
 
 	internal unsafe static sbyte* AllocCharsFromCount(std.cr* _Al, ulong* _Count)
 	{
-		return AllocChars(_Al, (ulong)(*(long*)_Count));
+		return AllocChars(_Al, *_Count);
 	}
 
 	internal unsafe static Device* AllocAgilentDevices(std.gt* a, ulong _Count)
@@ -613,7 +607,7 @@ internal partial class Module1
 
 	internal unsafe static std.cs* DecrementCs(std.cs* a)
 	{
-		*(long*)a = *(long*)a + -1;
+		*(long*)a = *(long*)a - 1;
 		return a;
 	}
 
@@ -624,7 +618,7 @@ internal partial class Module1
 
 	internal unsafe static std.bh* DecrementBh(std.bh* a)
 	{
-		*(long*)a = *(long*)a + -1;
+		*(long*)a = *(long*)a - 1;
 		return a;
 	}
 
@@ -640,12 +634,10 @@ internal partial class Module1
 		// decodes with the system ANSI code page.
 		if (utf8)
 		{
-			Encoding uTF = Encoding.UTF8;
-			byte[] array = null;
 			int num = (int)kjq(source);
-			array = new byte[num];
-			Marshal.Copy((IntPtr)(void*)GetCharPointer(source), array, 0, num);
-			result = uTF.GetString(array);
+			byte[] array = new byte[num];
+			Marshal.Copy((IntPtr)GetCharPointer(source), array, 0, num);
+			result = Encoding.UTF8.GetString(array);
 		}
 		else
 		{
@@ -706,16 +698,16 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal unsafe static IMidacSpecDataMs GetSpecDataMs(SpecDataHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		return (IMidacSpecDataMs)gCHandle.Target;
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (IMidacSpecDataMs)gcHandle.Target;
 	}
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	internal unsafe static SpecDataHandle* SetSpecDataMs(SpecDataHandle* a, IMidacSpecDataMs t)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		gCHandle.Target = t;
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gcHandle.Target = t;
 		return a;
 	}
 
@@ -723,8 +715,8 @@ internal partial class Module1
 	[SecurityCritical]
 	internal unsafe static void FreeSpecDataHandle(SpecDataHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		gCHandle.Free();
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gcHandle.Free();
 		*(long*)a = 0L;
 	}
 
@@ -734,40 +726,39 @@ internal partial class Module1
 	{
 		// The target is an interface object rather than a blittable array, so this is a normal
 		// handle. The target stays unset until SetSpecDataMs.
-		IntPtr value = (IntPtr)GCHandle.Alloc(null);
-		*(long*)a = (long)value.ToPointer();
+		*(IntPtr*)a = (IntPtr)GCHandle.Alloc(null);
 		return a;
 	}
 
 	[SecuritySafeCritical]
 	internal unsafe static IMidacMsDetailsSpec GetMsDetailsSpec(MsDetailsHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		return (IMidacMsDetailsSpec)gCHandle.Target;
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (IMidacMsDetailsSpec)gcHandle.Target;
 	}
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	internal unsafe static void FreeMsDetailsHandle(MsDetailsHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		gCHandle.Free();
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gcHandle.Free();
 		*(long*)a = 0L;
 	}
 
 	[SecuritySafeCritical]
 	internal unsafe static IMidacFrameInfo GetFrameInfo(FrameInfoHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		return (IMidacFrameInfo)gCHandle.Target;
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (IMidacFrameInfo)gcHandle.Target;
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
 	internal unsafe static FrameInfoHandle* SetFrameInfo(FrameInfoHandle* a, IMidacFrameInfo t)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		gCHandle.Target = t;
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gcHandle.Target = t;
 		return a;
 	}
 
@@ -775,8 +766,8 @@ internal partial class Module1
 	[SecurityCritical]
 	internal unsafe static void FreeFrameInfoHandle(FrameInfoHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		gCHandle.Free();
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gcHandle.Free();
 		*(long*)a = 0L;
 	}
 
@@ -784,8 +775,7 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal unsafe static FrameInfoHandle* AllocFrameInfoHandle(FrameInfoHandle* a)
 	{
-		IntPtr value = (IntPtr)GCHandle.Alloc(null);
-		*(long*)a = (long)value.ToPointer();
+		*(IntPtr*)a = (IntPtr)GCHandle.Alloc(null);
 		return a;
 	}
 
@@ -793,8 +783,8 @@ internal partial class Module1
 	[SecurityCritical]
 	internal unsafe static void FreeScanFileInfoHandle(ScanFileInfoHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		gCHandle.Free();
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gcHandle.Free();
 		*(long*)a = 0L;
 	}
 
@@ -802,24 +792,23 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal unsafe static ScanFileInfoHandle* AllocScanFileInfoHandle(ScanFileInfoHandle* a)
 	{
-		IntPtr value = (IntPtr)GCHandle.Alloc(null);
-		*(long*)a = (long)value.ToPointer();
+		*(IntPtr*)a = (IntPtr)GCHandle.Alloc(null);
 		return a;
 	}
 
 	[SecuritySafeCritical]
 	internal unsafe static IImsCcsInfoReader GetCcsInfoReader(CcsReaderHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		return (IImsCcsInfoReader)gCHandle.Target;
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (IImsCcsInfoReader)gcHandle.Target;
 	}
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	internal unsafe static CcsReaderHandle* SetCcsInfoReader(CcsReaderHandle* a, IImsCcsInfoReader t)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		gCHandle.Target = t;
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gcHandle.Target = t;
 		return a;
 	}
 
@@ -827,8 +816,8 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static void FreeCcsInfoReader(CcsReaderHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		gCHandle.Free();
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gcHandle.Free();
 		*(long*)a = 0L;
 	}
 
@@ -836,31 +825,30 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static CcsReaderHandle* AllocCcsInfoReader(CcsReaderHandle* a)
 	{
-		IntPtr value = (IntPtr)GCHandle.Alloc(null);
-		*(long*)a = (long)value.ToPointer();
+		*(IntPtr*)a = (IntPtr)GCHandle.Alloc(null);
 		return a;
 	}
 
 	[SecuritySafeCritical]
 	internal unsafe static IMidacImsReader GetImsReader(ImsReaderHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		return (IMidacImsReader)gCHandle.Target;
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (IMidacImsReader)gcHandle.Target;
 	}
 
 	[SecuritySafeCritical]
 	internal unsafe static IMidacImsReader GetImsReaderAlt(ImsReaderHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		return (IMidacImsReader)gCHandle.Target;
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (IMidacImsReader)gcHandle.Target;
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
 	internal unsafe static ImsReaderHandle* SetImsReader(ImsReaderHandle* a, IMidacImsReader t)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		gCHandle.Target = t;
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gcHandle.Target = t;
 		return a;
 	}
 
@@ -868,8 +856,8 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static void FreeImsReader(ImsReaderHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		gCHandle.Free();
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gcHandle.Free();
 		*(long*)a = 0L;
 	}
 
@@ -877,8 +865,7 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal unsafe static ImsReaderHandle* AllocImsReader(ImsReaderHandle* a)
 	{
-		IntPtr value = (IntPtr)GCHandle.Alloc(null);
-		*(long*)a = (long)value.ToPointer();
+		*(IntPtr*)a = (IntPtr)GCHandle.Alloc(null);
 		return a;
 	}
 
@@ -888,10 +875,9 @@ internal partial class Module1
 		{
 			// The handle is normal, not pinned, and it is freed as soon as kkr returns. kkr must
 			// not keep the pointer past the call.
-			GCHandle gCHandle = GCHandle.Alloc(managedArray);
-			IntPtr value = (IntPtr)gCHandle;
-			kkr(binaryData, value.ToPointer());
-			gCHandle.Free();
+			GCHandle gcHandle = GCHandle.Alloc(managedArray);
+			kkr(binaryData, ((IntPtr)gcHandle).ToPointer());
+			gcHandle.Free();
 		}
 		else
 		{
@@ -904,10 +890,9 @@ internal partial class Module1
 	{
 		if (managedArray != null && managedArray.Length != 0)
 		{
-			GCHandle gCHandle = GCHandle.Alloc(managedArray);
-			IntPtr value = (IntPtr)gCHandle;
-			kkv(binaryData, value.ToPointer());
-			gCHandle.Free();
+			GCHandle gcHandle = GCHandle.Alloc(managedArray);
+			kkv(binaryData, ((IntPtr)gcHandle).ToPointer());
+			gcHandle.Free();
 		}
 		else
 		{
@@ -988,20 +973,18 @@ internal partial class Module1
 	/// </summary>
 	internal static IBDASpecFilter CreateBdaSpecFilter(int scanId, [MarshalAs(UnmanagedType.U1)] bool preferProfileData)
 	{
-		IBDASpecFilter bDASpecFilter = new BDASpecFilter();
-		int[] array = new int[1];
-		array[0] = scanId;
-		bDASpecFilter.ScanIds = array;
-		bDASpecFilter.SpectrumType = (SpecType)2;
+		IBDASpecFilter filter = new BDASpecFilter();
+		filter.ScanIds = new int[] { scanId };
+		filter.SpectrumType = (SpecType)2;
 		if (preferProfileData)
 		{
-			bDASpecFilter.DesiredMSStorageType = (DesiredMSStorageType)2;
+			filter.DesiredMSStorageType = (DesiredMSStorageType)2;
 		}
 		else
 		{
-			bDASpecFilter.DesiredMSStorageType = (DesiredMSStorageType)3;
+			filter.DesiredMSStorageType = (DesiredMSStorageType)3;
 		}
-		return bDASpecFilter;
+		return filter;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1035,27 +1018,26 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal unsafe static IBDAChromData GetChromData(ChromDataHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		return (IBDAChromData)gCHandle.Target;
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		return (IBDAChromData)gcHandle.Target;
 	}
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	internal unsafe static void FreeChromDataHandle(ChromDataHandle* a)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)a);
-		gCHandle.Free();
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)a);
+		gcHandle.Free();
 		*(long*)a = 0L;
 	}
 
 	[SpecialName]
 	internal unsafe static ChromDataHandle* AssignChromData(ChromDataHandle* a, ChromDataHandle* r)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (GCHandle)(IntPtr)(*(void**)r);
+		GCHandle gcHandle = (GCHandle)(IntPtr)(*(void**)r);
 		// A fresh handle to the same target is made here, so a and r each own a handle and each
 		// can be freed on its own. If r's slot is zero, the conversion throws.
-		IntPtr value = (IntPtr)GCHandle.Alloc(gCHandle.Target);
-		*(long*)a = (long)value.ToPointer();
+		*(IntPtr*)a = (IntPtr)GCHandle.Alloc(gcHandle.Target);
 		return a;
 	}
 }
