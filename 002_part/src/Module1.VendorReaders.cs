@@ -11,7 +11,7 @@ internal partial class Module1
         // The native slot holds a GCHandle as a 64-bit IntPtr, and the managed object stays
         // reachable from native code only through it. Casting a zeroed slot to GCHandle throws
         // InvalidOperationException, so a handle that has been freed cannot be read here again.
-        System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         return (global::Agilent.MassSpectrometry.DataAnalysis.IBDASpecData)gcHandle.Target;
     }
 
@@ -22,16 +22,16 @@ internal partial class Module1
     {
         // The handle is freed first and the slot is zeroed after. Once zeroed, a second Free
         // throws on the cast instead of freeing a handle that may since have been reused.
-        System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         gcHandle.Free();
-        *(IntPtr*)a = (System.IntPtr)0L;
+        *(IntPtr*)a = IntPtr.Zero;
     }
 
     [System.Security.SecuritySafeCritical]
     internal unsafe static global::Agilent.MassSpectrometry.DataAnalysis.IMSScanRecord
       GetMsScanRecordHandle(global::MsScanRecordHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         return (global::Agilent.MassSpectrometry.DataAnalysis.IMSScanRecord)gcHandle.Target;
     }
 
@@ -40,16 +40,16 @@ internal partial class Module1
     internal unsafe static void
       FreeMsScanRecordHandle(global::MsScanRecordHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
-        (gcHandle).Free();
-        *(IntPtr*)a = (System.IntPtr)0L;
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
+        gcHandle.Free();
+        *(IntPtr*)a = IntPtr.Zero;
     }
 
     [System.Security.SecuritySafeCritical]
     internal unsafe static global::System.Collections.Generic.Dictionary<string, global::Agilent.MassSpectrometry.DataAnalysis.ISignalInfo>
       GetSignalInfoMapHandle(global::SignalInfoMapHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         return (global::System.Collections.Generic.Dictionary<string, global::Agilent.MassSpectrometry.DataAnalysis.ISignalInfo>)gcHandle.Target;
     }
 
@@ -62,8 +62,8 @@ internal partial class Module1
     {
         // Only the target is replaced, so the handle value in the slot never changes. Passing null
         // here keeps the handle allocated with no object; it still needs its own Free.
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
-        gcHandle.Target = (object)t;
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
+        gcHandle.Target = t;
         return a;
     }
 
@@ -72,9 +72,9 @@ internal partial class Module1
     internal unsafe static void
       FreeSignalInfoMapHandle(global::SignalInfoMapHandle* a)
     {
-        System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         gcHandle.Free();
-        *(IntPtr*)a = (System.IntPtr)0L;
+        *(IntPtr*)a = IntPtr.Zero;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
@@ -85,10 +85,7 @@ internal partial class Module1
         // Allocates a handle with a null target so the slot exists before any object does. Set can
         // then swap the target in place, and the IntPtr native code holds stays the same for the
         // handle's whole life.
-        IntPtr p =
-          (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(
-          (global::System.Collections.Generic.Dictionary<string, global::Agilent.MassSpectrometry.DataAnalysis.ISignalInfo>)null);
-        *(IntPtr*)a = p;
+        *(IntPtr*)a = (IntPtr)GCHandle.Alloc(null);
         // Returns the same slot pointer so the call can be chained like a constructor.
         return a;
     }
@@ -97,7 +94,7 @@ internal partial class Module1
     internal static unsafe global::Agilent.MassSpectrometry.DataAnalysis.IBDAChromData[]
       GetChromDataArrayHandle(global::ChromDataArrayHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         return (global::Agilent.MassSpectrometry.DataAnalysis.IBDAChromData[])gcHandle.Target;
     }
 
@@ -106,8 +103,8 @@ internal partial class Module1
     internal unsafe static global::ChromDataArrayHandle*
       SetChromDataArrayHandle(global::ChromDataArrayHandle* a, global::Agilent.MassSpectrometry.DataAnalysis.IBDAChromData[] t)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
-        gcHandle.Target = (object)t;
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
+        gcHandle.Target = t;
         return a;
     }
 
@@ -116,9 +113,9 @@ internal partial class Module1
     internal unsafe static void
     FreeChromDataArrayHandle(global::ChromDataArrayHandle* a)
     {
-        System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         gcHandle.Free();
-        *(IntPtr*)a = (System.IntPtr)0L;
+        *(IntPtr*)a = IntPtr.Zero;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
@@ -126,10 +123,7 @@ internal partial class Module1
     internal unsafe static global::ChromDataArrayHandle*
       AllocChromDataArrayHandle(global::ChromDataArrayHandle* a)
     {
-        IntPtr p =
-          (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(
-          (global::Agilent.MassSpectrometry.DataAnalysis.IBDAChromData[])null);
-        *(IntPtr*)a = p;
+        *(IntPtr*)a = (IntPtr)GCHandle.Alloc(null);
         return a;
     }
 
@@ -137,7 +131,7 @@ internal partial class Module1
     internal unsafe static global::Agilent.MassSpectrometry.DataAnalysis.IMsdrDataReader
       GetMsdrReaderHandle(global::MsdrReaderHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         return (global::Agilent.MassSpectrometry.DataAnalysis.IMsdrDataReader)gcHandle.Target;
     }
 
@@ -147,7 +141,7 @@ internal partial class Module1
     {
         // Reads the target exactly as GetMsdrReaderHandle does. Both return the same object and
         // neither changes ownership.
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         return (global::Agilent.MassSpectrometry.DataAnalysis.IMsdrDataReader)gcHandle.Target;
     }
 
@@ -158,8 +152,8 @@ internal partial class Module1
         global::MsdrReaderHandle* a,
         global::Agilent.MassSpectrometry.DataAnalysis.IMsdrDataReader t)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
-        gcHandle.Target = (object)t;
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
+        gcHandle.Target = t;
         return a;
     }
 
@@ -168,9 +162,9 @@ internal partial class Module1
     internal unsafe static void
       FreeMsdrReaderHandle(global::MsdrReaderHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         gcHandle.Free();
-        *(IntPtr*)a = (IntPtr)0L;
+        *(IntPtr*)a = IntPtr.Zero;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
@@ -178,10 +172,7 @@ internal partial class Module1
     internal unsafe static global::MsdrReaderHandle*
       AllocMsdrReaderHandle(global::MsdrReaderHandle* a)
     {
-        IntPtr p =
-          (IntPtr)GCHandle.Alloc(
-          (global::Agilent.MassSpectrometry.DataAnalysis.IMsdrDataReader)null);
-        *(IntPtr*)a = p;
+        *(IntPtr*)a = (IntPtr)GCHandle.Alloc(null);
         return a;
     }
 
@@ -189,7 +180,7 @@ internal partial class Module1
     internal unsafe static global::Agilent.MassSpectrometry.DataAnalysis.IBDAMSScanFileInformation
       GetScanFileInfoHandle(global::ScanFileInfoHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         return (global::Agilent.MassSpectrometry.DataAnalysis.IBDAMSScanFileInformation)gcHandle.Target;
     }
 
@@ -200,8 +191,8 @@ internal partial class Module1
         global::ScanFileInfoHandle* a,
         global::Agilent.MassSpectrometry.DataAnalysis.IBDAMSScanFileInformation t)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
-        gcHandle.Target = (object)t;
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
+        gcHandle.Target = t;
         return a;
     }
 
@@ -282,10 +273,10 @@ internal partial class Module1
     {
         // The first word is the pointer to the counted block. Zero means no block is shared, so
         // there is nothing to release.
-        ulong uU5U5BU5Dv = (ulong) (*(long*) a);
-        if (uU5U5BU5Dv != 0UL)
+        ulong countedBlock = (ulong) (*(long*) a);
+        if (countedBlock != 0UL)
         {
-            Module1.huy(uU5U5BU5Dv);
+            Module1.huy(countedBlock);
         }
     }
 
@@ -312,7 +303,7 @@ internal partial class Module1
     {
         // SetErrorMode(0) returns the previous mode and clears it. ORing 2 into that value and
         // setting it back keeps every earlier flag and only adds this one.
-        Module1.SetErrorMode((uint)Module1.SetErrorMode(0U) | 2U);
+        Module1.SetErrorMode(Module1.SetErrorMode(0U) | 2U);
     }
 
     internal unsafe static void
@@ -341,24 +332,22 @@ internal partial class Module1
     internal static int
     MapOpenModeFlags(int _Mode)
     {
-        int num1 = 0;
-        int num2;
+        int flags;
         // Bit 1 clear adds 4.
         if ((_Mode & 1) != 0)
-            num2 = num1;
+            flags = 0;
         else
-            num2 = 4;
-        int num3 = num2;
+            flags = 4;
         // Bit 2 clear adds 2, so a mode with neither bit set gets both.
         if ((_Mode & 2) == 0)
-            num3 |= 2;
+            flags |= 2;
         // Bit 8 passes through unchanged.
         if ((_Mode & 8) != 0)
-            num3 |= 8;
+            flags |= 8;
         // Bit 4 moves to 16.
         if ((_Mode & 4) != 0)
-            num3 |= 16;
-        return num3;
+            flags |= 16;
+        return flags;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -408,7 +397,7 @@ internal partial class Module1
         if (x != null)
         {
             Module1.hxa(x);
-            Module1.delete((void*) x, 120UL);
+            Module1.delete(x, 120UL);
         }
     }
 
@@ -444,11 +433,10 @@ internal partial class Module1
         global::dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl* allocated = (global::dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl*) Module1.@new(96UL);
         if (allocated != null)
         {
-            global::dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl* _implNativePtr = Module1.hxi(allocated);
-            impl = _implNativePtr;
+            impl = Module1.hxi(allocated);
         }
         else
-            impl = (global::dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl*) 0L;
+            impl = null;
         Module1.kok((global::boost.qt*)a, impl);
         return a;
     }
@@ -463,11 +451,10 @@ internal partial class Module1
         global::dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl* allocated = (global::dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl*) Module1.@new(96UL);
         if (allocated != null)
         {
-            global::dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl* _implNativePtr = Module1.hxi(allocated);
-            impl = _implNativePtr;
+            impl = Module1.hxi(allocated);
         }
         else
-            impl = (global::dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl*) 0L;
+            impl = null;
         Module1.kok((global::boost.qt*)a, impl);
         return a;
     }
@@ -561,7 +548,7 @@ internal partial class Module1
     internal unsafe static global::System.Collections.Generic.Dictionary<System.ValueTuple<short, short>, global::Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo>
     GetMassEventInfoMapHandle(global::MassEventInfoMapHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         return (Dictionary<ValueTuple<short, short>, Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo>)gcHandle.Target;
     }
 
@@ -571,8 +558,8 @@ internal partial class Module1
     SetMassEventInfoMapHandle(
       global::MassEventInfoMapHandle* a, System.Collections.Generic.Dictionary<System.ValueTuple<short, short>, Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo> t)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
-        gcHandle.Target = (object)t;
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
+        gcHandle.Target = t;
         // Returns the same slot for chaining; the handle value does not change.
         return a;
     }
@@ -582,9 +569,9 @@ internal partial class Module1
     internal unsafe static void
     FreeMassEventInfoMapHandle(global::MassEventInfoMapHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         gcHandle.Free();
-        *(IntPtr*)a = (IntPtr)0L;
+        *(IntPtr*)a = IntPtr.Zero;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
@@ -592,10 +579,7 @@ internal partial class Module1
     internal unsafe static global::MassEventInfoMapHandle*
     AllocMassEventInfoMapHandle(global::MassEventInfoMapHandle* a)
     {
-        IntPtr p =
-          (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(
-          (Dictionary<ValueTuple<short, short>, Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo>)(object)null);
-        *(IntPtr*)a = p;
+        *(IntPtr*)a = (IntPtr)GCHandle.Alloc(null);
         return a;
     }
 
@@ -603,7 +587,7 @@ internal partial class Module1
     internal unsafe static global::Shimadzu.LabSolutions.IO.Data.DataObject
     GetDataObjectHandle(global::DataObjectHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         return (Shimadzu.LabSolutions.IO.Data.DataObject)gcHandle.Target;
     }
 
@@ -611,7 +595,7 @@ internal partial class Module1
     internal unsafe static global::Shimadzu.LabSolutions.IO.Data.DataObject
     GetDataObjectRefHandle(global::DataObjectHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         return (Shimadzu.LabSolutions.IO.Data.DataObject)gcHandle.Target;
     }
 
@@ -620,8 +604,8 @@ internal partial class Module1
     internal unsafe static global::DataObjectHandle*
     SetDataObjectHandle(global::DataObjectHandle* a, global::Shimadzu.LabSolutions.IO.Data.DataObject t)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
-        gcHandle.Target = (object)t;
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
+        gcHandle.Target = t;
         return a;
     }
 
@@ -630,9 +614,9 @@ internal partial class Module1
     internal unsafe static void
     FreeDataObjectHandle(global::DataObjectHandle* a)
     {
-        System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         gcHandle.Free();
-        *(IntPtr*)a = (System.IntPtr)0L;
+        *(IntPtr*)a = IntPtr.Zero;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
@@ -640,10 +624,7 @@ internal partial class Module1
     internal unsafe static global::DataObjectHandle*
     AllocDataObjectHandle(global::DataObjectHandle* a)
     {
-        IntPtr p =
-          (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(
-          (Shimadzu.LabSolutions.IO.Data.DataObject)null);
-        *(IntPtr*)a = p;
+        *(IntPtr*)a = (IntPtr)GCHandle.Alloc(null);
         return a;
     }
 
@@ -651,7 +632,7 @@ internal partial class Module1
     internal unsafe static global::Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo
     GetMassEventInfoHandle(global::MassEventInfoHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         return (Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo)gcHandle.Target;
     }
 
@@ -659,7 +640,7 @@ internal partial class Module1
     internal unsafe static global::Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo
     GetMassEventInfoRefHandle(global::MassEventInfoHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         return (Shimadzu.LabSolutions.IO.Generic.Param.MS.MassEventInfo)gcHandle.Target;
     }
 
@@ -668,16 +649,16 @@ internal partial class Module1
     internal unsafe static void
     FreeMassEventInfoHandle(global::MassEventInfoHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         gcHandle.Free();
-        *(IntPtr*)a = (IntPtr)0L;
+        *(IntPtr*)a = IntPtr.Zero;
     }
 
     [System.Security.SecuritySafeCritical]
     internal unsafe static global::Shimadzu.LabSolutions.IO.Generic.MassSpectrumObject
     GetMassSpectrumHandle(global::MassSpectrumHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         return (Shimadzu.LabSolutions.IO.Generic.MassSpectrumObject)gcHandle.Target;
     }
 
@@ -686,9 +667,9 @@ internal partial class Module1
     internal unsafe static void
     FreeMassSpectrumHandle(global::MassSpectrumHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         gcHandle.Free();
-        *(IntPtr*)a = (System.IntPtr)0L;
+        *(IntPtr*)a = IntPtr.Zero;
     }
 
     internal static unsafe void delete(void* A_0, void* A_1, global::k.__clr_placement_new_t A_2)
@@ -719,7 +700,7 @@ internal partial class Module1
     internal unsafe static global::boost.gregorian.greg_day*
     InitGregorianDay(global::boost.gregorian.greg_day* a, ushort day_of_month)
     {
-        *(short*)a = (short)1;
+        *(short*)a = 1;
         // The field already holds 1 before the checked assignment runs, so it always starts from a
         // defined value.
         Module1.imb((global::boost.CV.kr*)a, day_of_month);
@@ -729,7 +710,7 @@ internal partial class Module1
     internal unsafe static global::boost.gregorian.greg_year*
     InitGregorianYear(global::boost.gregorian.greg_year* a, ushort year)
     {
-        *(short*)a = (short)1400;
+        *(short*)a = 1400;
         // Presets the year to 1400 before the checked assignment.
         Module1.ima((global::boost.CV.kq*)a, year);
         return a;
@@ -738,7 +719,7 @@ internal partial class Module1
     internal unsafe static global::boost.gregorian.greg_month*
     InitGregorianMonth(global::boost.gregorian.greg_month* a, ushort theMonth)
     {
-        *(short*)a = (short)1;
+        *(short*)a = 1;
         // Presets the month to 1 before the checked assignment.
         Module1.ilz((global::boost.CV.kp*)a, theMonth);
         return a;
@@ -753,7 +734,7 @@ internal partial class Module1
 
     internal unsafe static global::boost.function_base* InitFunctionBaseEmpty(global::boost.function_base* a)
     {
-        *(IntPtr*)a = (System.IntPtr)0L;
+        *(IntPtr*)a = IntPtr.Zero;
         return a;
     }
 
@@ -765,7 +746,7 @@ internal partial class Module1
     internal static void SuppressErrorDialogs()
     {
         // Same read-modify-write as DisableErrorDialogs, so flags set elsewhere survive.
-        Module1.SetErrorMode((uint)Module1.SetErrorMode(0U) | 2U);
+        Module1.SetErrorMode(Module1.SetErrorMode(0U) | 2U);
     }
 
     /// <summary>
@@ -776,17 +757,17 @@ internal partial class Module1
     internal unsafe static global::boost.xpressive.detail.width*
     AddSaturatingWidth(global::boost.xpressive.detail.width* a, global::boost.xpressive.detail.width* that)
     {
-        ulong num1 = (ulong) (*(long*)a);
+        ulong left = (ulong) (*(long*)a);
         // Starts as the absorbing value, so the result keeps it whenever the left side already has
         // it.
-        ulong num2 = 1073741822UL;
-        if (num1 != 1073741822UL)
+        ulong sum = 1073741822UL;
+        if (left != 1073741822UL)
         {
-            ulong uU5U5BU5Dv = (ulong) (*(long*)that);
-            if (uU5U5BU5Dv != 1073741822UL)
-                num2 = uU5U5BU5Dv + num1;
+            ulong right = (ulong) (*(long*)that);
+            if (right != 1073741822UL)
+                sum = right + left;
         }
-        *(long*)a = (long) num2;
+        *(long*)a = (long) sum;
         return a;
     }
 
@@ -862,7 +843,7 @@ internal partial class Module1
     internal unsafe static global::ThermoFisher.CommonCore.Data.Interfaces.IScanFilter
     GetScanFilterHandle(global::ScanFilterHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         return (global::ThermoFisher.CommonCore.Data.Interfaces.IScanFilter)gcHandle.Target;
     }
 
@@ -870,7 +851,7 @@ internal partial class Module1
     internal unsafe static global::ThermoFisher.CommonCore.Data.Interfaces.IScanFilter
     GetScanFilterRefHandle(global::ScanFilterHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         return (global::ThermoFisher.CommonCore.Data.Interfaces.IScanFilter)gcHandle.Target;
     }
 
@@ -879,8 +860,8 @@ internal partial class Module1
     internal unsafe static global::ScanFilterHandle*
     SetScanFilterHandle(global::ScanFilterHandle* a, global::ThermoFisher.CommonCore.Data.Interfaces.IScanFilter t)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
-        gcHandle.Target = (object)t;
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
+        gcHandle.Target = t;
         return a;
     }
 
@@ -889,9 +870,9 @@ internal partial class Module1
     internal unsafe static void
     FreeScanFilterHandle(global::ScanFilterHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         gcHandle.Free();
-        *(IntPtr*)a = (IntPtr)0L;
+        *(IntPtr*)a = IntPtr.Zero;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
@@ -899,10 +880,7 @@ internal partial class Module1
     internal unsafe static global::ScanFilterHandle*
     AllocScanFilterHandle(global::ScanFilterHandle* a)
     {
-        IntPtr p =
-          (IntPtr)GCHandle.Alloc(
-          (global::ThermoFisher.CommonCore.Data.Interfaces.IScanFilter)null);
-        *(IntPtr*)a = p;
+        *(IntPtr*)a = (IntPtr)GCHandle.Alloc(null);
         return a;
     }
 
@@ -910,7 +888,7 @@ internal partial class Module1
     internal unsafe static global::ThermoFisher.CommonCore.Data.Interfaces.IFilterParser
     GetFilterParserHandle(global::FilterParserHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         return (global::ThermoFisher.CommonCore.Data.Interfaces.IFilterParser)gcHandle.Target;
     }
 
@@ -919,8 +897,8 @@ internal partial class Module1
     internal unsafe static global::FilterParserHandle*
     SetFilterParserHandle(global::FilterParserHandle* a, global::ThermoFisher.CommonCore.Data.Interfaces.IFilterParser t)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
-        gcHandle.Target = (object)t;
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
+        gcHandle.Target = t;
         return a;
     }
 
@@ -929,9 +907,9 @@ internal partial class Module1
     internal unsafe static void
     FreeFilterParserHandle(global::FilterParserHandle* a)
     {
-        GCHandle gcHandle = (GCHandle)new System.IntPtr(*(long*)a);
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
         gcHandle.Free();
-        *(IntPtr*)a = (IntPtr)0L;
+        *(IntPtr*)a = IntPtr.Zero;
     }
 
     [System.Diagnostics.DebuggerStepThrough]
@@ -939,10 +917,7 @@ internal partial class Module1
     internal unsafe static global::FilterParserHandle*
     AllocFilterParserHandle(global::FilterParserHandle* a)
     {
-        IntPtr p =
-          (IntPtr)GCHandle.Alloc(
-          (global::ThermoFisher.CommonCore.Data.Interfaces.IFilterParser)null);
-        *(IntPtr*)a = p;
+        *(IntPtr*)a = (IntPtr)GCHandle.Alloc(null);
         return a;
     }
 
@@ -993,13 +968,13 @@ internal partial class Module1
     {
         // The old object is disposed only when a different one is assigned. Assigning the object
         // already held leaves it alone, so it is not disposed while still in use.
-        if ((object)Module1.iln((global::RawFileThreadManagerHandle*)a) != (object)_new_ptr)
+        if (Module1.iln((global::RawFileThreadManagerHandle*)a) != _new_ptr)
         {
-            if ((object)Module1.iln((global::RawFileThreadManagerHandle*)a) != null)
+            if (Module1.iln((global::RawFileThreadManagerHandle*)a) != null)
             {
                 global::ThermoFisher.CommonCore.Data.Interfaces.IRawFileThreadManager current = Module1.iln((global::RawFileThreadManagerHandle*)a);
-                if ((object)current != null)
-                    ((System.IDisposable)current).Dispose();
+                if (current != null)
+                    current.Dispose();
             }
             // Storing null is allowed. The previous object is disposed and the holder ends up
             // empty.
@@ -1013,7 +988,7 @@ internal partial class Module1
         string result;
         // Returns one of two fixed marker strings instead of a bool, chosen by whether an object
         // is held.
-        if ((object)Module1.iln((global::RawFileThreadManagerHandle*)a) != null)
+        if (Module1.iln((global::RawFileThreadManagerHandle*)a) != null)
             result = global::msclr._detail_class._safe_true;
         else
             result = global::msclr._detail_class._safe_false;
@@ -1025,13 +1000,13 @@ internal partial class Module1
     {
         // As in SetRawFileThreadManager, reassigning the current object does nothing. Any other
         // value disposes the old one first, then stores the new one.
-        if ((object)Module1.ilq((global::RawDataPlusHandle*)a) != (object)_new_ptr)
+        if (Module1.ilq((global::RawDataPlusHandle*)a) != _new_ptr)
         {
-            if ((object)Module1.ilq((global::RawDataPlusHandle*)a) != null)
+            if (Module1.ilq((global::RawDataPlusHandle*)a) != null)
             {
                 global::ThermoFisher.CommonCore.Data.Interfaces.IRawDataPlus current = Module1.ilq((global::RawDataPlusHandle*)a);
-                if ((object)current != null)
-                    ((System.IDisposable)current).Dispose();
+                if (current != null)
+                    current.Dispose();
             }
             Module1.ilr((global::RawDataPlusHandle*)a, _new_ptr);
         }
