@@ -113,7 +113,7 @@ public unsafe class Module1NativeTests
     [Fact]
     public void BinaryDataCopiesManagedArraysAndClears()
     {
-        dordalio.util.bt doubles;
+        dordalio.util.DoubleBinaryData doubles;
         var values = new[] { 1.5, 2.5, 3.5 };
         Module1.WriteDoubleArray(values, &doubles);
         values[0] = 9;
@@ -123,7 +123,7 @@ public unsafe class Module1NativeTests
         Module1.WriteDoubleArray(null, &doubles);
         Assert.Equal(new[] { 0L, 0L }, new[] { ((long*)&doubles)[0], ((long*)&doubles)[1] });
 
-        dordalio.util.br floats;
+        dordalio.util.FloatBinaryData floats;
         Module1.WriteFloatArray(new[] { 0.25f, 0.75f }, &floats);
         Assert.Equal(2L, ((long*)&floats)[1]);
         Assert.Equal(0.75f, (*(float**)&floats)[1]);

@@ -28,22 +28,22 @@ internal partial class Module1
 
     // Binary data: a data pointer at 0 and an element count at 8. Assign copies the elements of the
     // managed array that the GCHandle points at into a new buffer; clear frees the buffer.
-    internal static unsafe void kkr(dordalio.util.bt* a, void* handle)
+    internal static unsafe void kkr(dordalio.util.DoubleBinaryData* a, void* handle)
     {
         AssignBinaryData(a, (double[])GCHandle.FromIntPtr((IntPtr)handle).Target, sizeof(double));
     }
 
-    internal static unsafe void kjh(dordalio.util.bt* a)
+    internal static unsafe void kjh(dordalio.util.DoubleBinaryData* a)
     {
         ClearBinaryData(a, sizeof(double));
     }
 
-    internal static unsafe void kkv(dordalio.util.br* a, void* handle)
+    internal static unsafe void kkv(dordalio.util.FloatBinaryData* a, void* handle)
     {
         AssignBinaryData(a, (float[])GCHandle.FromIntPtr((IntPtr)handle).Target, sizeof(float));
     }
 
-    internal static unsafe void kkj(dordalio.util.br* a)
+    internal static unsafe void kkj(dordalio.util.FloatBinaryData* a)
     {
         ClearBinaryData(a, sizeof(float));
     }

@@ -869,7 +869,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void WriteDoubleArray(double[] managedArray, dordalio.util.bt* binaryData)
+	internal unsafe static void WriteDoubleArray(double[] managedArray, dordalio.util.DoubleBinaryData* binaryData)
 	{
 		if (managedArray != null && managedArray.Length != 0)
 		{
@@ -886,7 +886,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void WriteFloatArray(float[] managedArray, dordalio.util.br* binaryData)
+	internal unsafe static void WriteFloatArray(float[] managedArray, dordalio.util.FloatBinaryData* binaryData)
 	{
 		if (managedArray != null && managedArray.Length != 0)
 		{

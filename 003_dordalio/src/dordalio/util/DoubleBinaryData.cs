@@ -8,7 +8,7 @@ namespace dordalio.util
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     [NativeCppClass]
-    internal struct bt
+    internal struct DoubleBinaryData
     {
         private long nativeStorage;
     }
