@@ -62,7 +62,7 @@ public unsafe class Module1NativeTests
         Assert.Equal("0123456789\0abcdefghij", Module1.ReadNativeString(&heap, true));
         Assert.Equal("0123456789", Module1.ReadNativeString(&heap, false));
         Assert.Equal("", Module1.ReadNativeString(&empty, true));
-        Module1.hea(&heap);
+        Module1.Destroy(&heap);
     }
 
     [Fact]
@@ -81,8 +81,8 @@ public unsafe class Module1NativeTests
         Module1.AssignStringHandle(&target, &target);
         Assert.Equal("a value longer than fifteen", Module1.ReadNativeString(&target, true));
 
-        Module1.hea(&target);
-        Module1.hea(&longSource);
+        Module1.Destroy(&target);
+        Module1.Destroy(&longSource);
     }
 
     [Fact]

@@ -7,20 +7,20 @@ using System.Runtime.InteropServices;
 internal partial class Module1
 {
     // Destructors: the placeholders own nothing, so nothing is released.
-    internal static unsafe void hdh(dordalio.vendor_api.Agilent.Native.Device* a)
+    internal static unsafe void Destroy(dordalio.vendor_api.Agilent.Native.Device* a)
     {
     }
 
-    internal static unsafe void hxa(dordalio.vendor_api.Bruker.Chromatogram* a)
+    internal static unsafe void Destroy(dordalio.vendor_api.Bruker.Chromatogram* a)
     {
     }
 
-    internal static unsafe void kpb(dordalio.vendor_api.Shimadzu.Chromatogram* a)
+    internal static unsafe void Destroy(dordalio.vendor_api.Shimadzu.Chromatogram* a)
     {
     }
 
     /// <summary>Constructs the Bruker iterator's state: zeroes its 96 bytes.</summary>
-    internal static unsafe dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl* hxi(dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl* a)
+    internal static unsafe dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl* InitImpl(dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl* a)
     {
         *a = default(dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl);
         return a;
@@ -28,29 +28,29 @@ internal partial class Module1
 
     // Binary data: a data pointer at 0 and an element count at 8. Assign copies the elements of the
     // managed array that the GCHandle points at into a new buffer; clear frees the buffer.
-    internal static unsafe void kkr(dordalio.util.DoubleBinaryData* a, void* handle)
+    internal static unsafe void AssignBinaryData(dordalio.util.DoubleBinaryData* a, void* handle)
     {
-        AssignBinaryData(a, (double[])GCHandle.FromIntPtr((IntPtr)handle).Target, sizeof(double));
+        CopyIntoBinaryData(a, (double[])GCHandle.FromIntPtr((IntPtr)handle).Target, sizeof(double));
     }
 
-    internal static unsafe void kjh(dordalio.util.DoubleBinaryData* a)
+    internal static unsafe void ClearBinaryData(dordalio.util.DoubleBinaryData* a)
     {
-        ClearBinaryData(a, sizeof(double));
+        FreeBinaryData(a, sizeof(double));
     }
 
-    internal static unsafe void kkv(dordalio.util.FloatBinaryData* a, void* handle)
+    internal static unsafe void AssignBinaryData(dordalio.util.FloatBinaryData* a, void* handle)
     {
-        AssignBinaryData(a, (float[])GCHandle.FromIntPtr((IntPtr)handle).Target, sizeof(float));
+        CopyIntoBinaryData(a, (float[])GCHandle.FromIntPtr((IntPtr)handle).Target, sizeof(float));
     }
 
-    internal static unsafe void kkj(dordalio.util.FloatBinaryData* a)
+    internal static unsafe void ClearBinaryData(dordalio.util.FloatBinaryData* a)
     {
-        ClearBinaryData(a, sizeof(float));
+        FreeBinaryData(a, sizeof(float));
     }
 
-    private static unsafe void AssignBinaryData(void* a, Array values, ulong elementSize)
+    private static unsafe void CopyIntoBinaryData(void* a, Array values, ulong elementSize)
     {
-        ClearBinaryData(a, elementSize);
+        FreeBinaryData(a, elementSize);
         ulong bytes = (ulong)values.Length * elementSize;
         void* data = @new(bytes);
         GCHandle pinned = GCHandle.Alloc(values, GCHandleType.Pinned);
@@ -60,7 +60,7 @@ internal partial class Module1
         *(long*)((byte*)a + 8) = values.Length;
     }
 
-    private static unsafe void ClearBinaryData(void* a, ulong elementSize)
+    private static unsafe void FreeBinaryData(void* a, ulong elementSize)
     {
         delete(*(void**)a, (ulong)(*(long*)((byte*)a + 8)) * elementSize);
         *(long*)a = 0L;

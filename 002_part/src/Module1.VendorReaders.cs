@@ -198,68 +198,68 @@ internal partial class Module1
 
     internal unsafe static global::std.ny* ConstructStdNyFrom(global::std.ny* a, global::std.kx* A_0, global::std.ks* A_1)
     {
-        Module1.klu((global::std.og*)a, A_0, A_1);
+        Module1.ConstructIterator((global::std.og*)a, A_0, A_1);
         return a;
     }
 
     internal unsafe static global::std.nv* ConstructStdNvFrom(global::std.nv* a, global::dordalio.vendor_api.Agilent.Native.Device* A_0, global::std._Container_base0* A_1)
     {
-        Module1.klv((global::std.nz*)a, A_0, A_1);
+        Module1.ConstructIterator((global::std.nz*)a, A_0, A_1);
         return a;
     }
 
     internal unsafe static global::std.oi* ConstructStdOiFrom(global::std.oi* a, global::std.ky* A_0, global::std.kt* A_1)
     {
-        Module1.kmf((global::std.ok*)a, A_0, A_1);
+        Module1.ConstructIterator((global::std.ok*)a, A_0, A_1);
         return a;
     }
 
     internal static unsafe void
     DestroyStdOl(global::std.ol* a)
     {
-        Module1.kmg((global::std.oj*)a);
+        Module1.Destroy((global::std.oj*)a);
     }
 
     internal unsafe static void
     DestroyStdOp(global::std.op* a)
     {
-        Module1.kmi((global::std.oo*)a);
+        Module1.Destroy((global::std.oo*)a);
     }
 
     internal unsafe static void
     ReleaseCountedBaseOq(global::boost.detail.oq* a)
     {
-        Module1.hux((global::boost.detail.sp_counted_base*)a);
+        Module1.Destroy((global::boost.detail.sp_counted_base*)a);
     }
 
     internal unsafe static void
     ReleaseCountedBaseOs(global::boost.detail.os* a)
     {
-        Module1.hux((global::boost.detail.sp_counted_base*)a);
+        Module1.Destroy((global::boost.detail.sp_counted_base*)a);
     }
 
     internal unsafe static void
     ReleaseCountedBaseOt(global::boost.detail.ot* a)
     {
-        Module1.hux((global::boost.detail.sp_counted_base*)a);
+        Module1.Destroy((global::boost.detail.sp_counted_base*)a);
     }
 
     internal unsafe static void
     ReleaseCountedBaseOu(global::boost.detail.ou* a)
     {
-        Module1.hux((global::boost.detail.sp_counted_base*)a);
+        Module1.Destroy((global::boost.detail.sp_counted_base*)a);
     }
 
     internal unsafe static void
     ReleaseCountedBaseOv(global::boost.detail.ov* a)
     {
-        Module1.hux((global::boost.detail.sp_counted_base*)a);
+        Module1.Destroy((global::boost.detail.sp_counted_base*)a);
     }
 
     internal unsafe static void
     ReleaseCountedBaseOw(global::boost.detail.ow* a)
     {
-        Module1.hux((global::boost.detail.sp_counted_base*)a);
+        Module1.Destroy((global::boost.detail.sp_counted_base*)a);
     }
 
     internal unsafe static void
@@ -276,26 +276,26 @@ internal partial class Module1
         ulong countedBlock = (ulong) (*(long*) a);
         if (countedBlock != 0UL)
         {
-            Module1.huy(countedBlock);
+            Module1.ReleaseSharedCountBlock(countedBlock);
         }
     }
 
     internal unsafe static void
     DestroyBadDayOfMonth(global::boost.gregorian.bad_day_of_month* a)
     {
-        Module1.khu((global::std.out_of_range*)a);
+        Module1.Destroy((global::std.out_of_range*)a);
     }
 
     internal unsafe static void
     DestroyBadYear(global::boost.gregorian.bad_year* a)
     {
-        Module1.khu((global::std.out_of_range*)a);
+        Module1.Destroy((global::std.out_of_range*)a);
     }
 
     internal unsafe static void
     DestroyBadMonth(global::boost.gregorian.bad_month* a)
     {
-        Module1.khu((global::std.out_of_range*)a);
+        Module1.Destroy((global::std.out_of_range*)a);
     }
 
     internal static void
@@ -309,7 +309,7 @@ internal partial class Module1
     internal unsafe static void
     DestroySqliteQuery(global::sqlite3pp.query* a)
     {
-        Module1.knz((global::sqlite3pp.statement*)a);
+        Module1.Destroy((global::sqlite3pp.statement*)a);
     }
 
     internal unsafe static global::sqlite3pp.query.rows*
@@ -321,7 +321,7 @@ internal partial class Module1
     internal unsafe static global::sqlite3pp.query.query_iterator*
     ResetQueryIterator(global::boost.iterators.detail.pm* a)
     {
-        Module1.knw((global::sqlite3pp.query.query_iterator*) a);
+        Module1.InitEndQueryIterator((global::sqlite3pp.query.query_iterator*) a);
         return (global::sqlite3pp.query.query_iterator*) a;
     }
 
@@ -357,34 +357,34 @@ internal partial class Module1
       global::boost.iterators.pp* rhs)
     {
         // Negates the equality test, so two iterators at the same position report false.
-        return !Module1.knx((global::sqlite3pp.query.query_iterator*) lhs, (global::sqlite3pp.query.query_iterator*) rhs);
+        return !Module1.QueryIteratorsEqual((global::sqlite3pp.query.query_iterator*) lhs, (global::sqlite3pp.query.query_iterator*) rhs);
     }
 
     internal unsafe static int
     GetRowColumnInt(global::sqlite3pp.query.rows* a, int idx)
     {
         // The third argument's type picks the overload; 0 here returns the column as an int.
-        return Module1.knv(a, idx, 0);
+        return Module1.GetColumn(a, idx, 0);
     }
 
     internal unsafe static double
     GetRowColumnDouble(global::sqlite3pp.query.rows* a, int idx)
     {
         // 0.0 selects the double overload.
-        return Module1.knv(a, idx, 0.0);
+        return Module1.GetColumn(a, idx, 0.0);
     }
 
     internal unsafe static void*
     GetRowColumnPointer(global::sqlite3pp.query.rows* a, int idx)
     {
         // 0L selects the pointer-sized overload.
-        return Module1.knv(a, idx, 0L);
+        return Module1.GetColumn(a, idx, 0L);
     }
 
     internal unsafe static void
     DestroyIequalTraits(global::boost.algorithm.is_iequal* a)
     {
-        Module1.gyd((global::std.locale*)a);
+        Module1.Destroy((global::std.locale*)a);
     }
 
     /// <summary>
@@ -396,7 +396,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            Module1.hxa(x);
+            Module1.Destroy(x);
             Module1.delete(x, 120UL);
         }
     }
@@ -411,10 +411,10 @@ internal partial class Module1
         // Both characters pass through the same locale facet before they are compared, so the
         // result depends on the locale stored in a. Characters the facet does not change are
         // compared as they are.
-        sbyte loweredFirst = Module1.kmq(Module1.hfk((global::std.locale*)a), first);
+        sbyte loweredFirst = Module1.ToLowerChar(Module1.GetCharFacet((global::std.locale*)a), first);
         second = *Arg2;
-        facet = Module1.hfk((global::std.locale*)a);
-        return loweredFirst == Module1.kmq(facet, second);
+        facet = Module1.GetCharFacet((global::std.locale*)a);
+        return loweredFirst == Module1.ToLowerChar(facet, second);
     }
 
     internal static unsafe void delete(void* A_0, void* A_1, global::j.__clr_placement_new_t A_2)
@@ -433,11 +433,11 @@ internal partial class Module1
         global::dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl* allocated = (global::dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl*) Module1.@new(96UL);
         if (allocated != null)
         {
-            impl = Module1.hxi(allocated);
+            impl = Module1.InitImpl(allocated);
         }
         else
             impl = null;
-        Module1.kok((global::boost.qt*)a, impl);
+        Module1.SetImpl((global::boost.qt*)a, impl);
         return a;
     }
 
@@ -451,18 +451,18 @@ internal partial class Module1
         global::dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl* allocated = (global::dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl*) Module1.@new(96UL);
         if (allocated != null)
         {
-            impl = Module1.hxi(allocated);
+            impl = Module1.InitImpl(allocated);
         }
         else
             impl = null;
-        Module1.kok((global::boost.qt*)a, impl);
+        Module1.SetImpl((global::boost.qt*)a, impl);
         return a;
     }
 
     internal unsafe static void
     DestroySpectrumParameterIterator(global::dordalio.vendor_api.Bruker.MSSpectrumParameterIterator* a)
     {
-        Module1.koj((global::boost.qt*)a);
+        Module1.Destroy((global::boost.qt*)a);
     }
 
     internal unsafe static void
@@ -475,20 +475,20 @@ internal partial class Module1
     AreSpectrumParameterIteratorsEqual(global::dordalio.vendor_api.Bruker.MSSpectrumParameterIterator* a, global::dordalio.vendor_api.Bruker.MSSpectrumParameterIterator* that) => true;
 
     internal unsafe static global::dordalio.vendor_api.Bruker.MSSpectrumParameter*
-    DereferenceSpectrumParameterIterator(global::dordalio.vendor_api.Bruker.MSSpectrumParameterIterator* a) => (global::dordalio.vendor_api.Bruker.MSSpectrumParameter*) Module1.koi((global::boost.qt*)a);
+    DereferenceSpectrumParameterIterator(global::dordalio.vendor_api.Bruker.MSSpectrumParameterIterator* a) => (global::dordalio.vendor_api.Bruker.MSSpectrumParameter*) Module1.GetImpl((global::boost.qt*)a);
 
     [System.Runtime.CompilerServices.SpecialName]
     internal unsafe static global::boost.iterators.qx*
     AssignIteratorState(global::boost.iterators.qx* a, global::boost.iterators.qx* A_0)
     {
-        Module1.kot((global::boost.algorithm.qw*)a, (global::boost.algorithm.qw*)A_0);
+        Module1.Assign((global::boost.algorithm.qw*)a, (global::boost.algorithm.qw*)A_0);
         return a;
     }
 
     internal unsafe static global::boost.iterators.qx*
     CopyIteratorState(global::boost.iterators.qx* a, global::boost.iterators.qx* A_0)
     {
-        Module1.kot((global::boost.algorithm.qw*)a, (global::boost.algorithm.qw*)A_0);
+        Module1.Assign((global::boost.algorithm.qw*)a, (global::boost.algorithm.qw*)A_0);
         return a;
     }
 
@@ -496,52 +496,52 @@ internal partial class Module1
     internal unsafe static global::boost.algorithm.detail.qy*
     AssignAlgorithmDetailState(global::boost.algorithm.detail.qy* a, global::boost.algorithm.detail.qy* Other)
     {
-        Module1.kox((global::boost.qz*)a, (global::boost.qz*)Other);
+        Module1.Assign((global::boost.qz*)a, (global::boost.qz*)Other);
         return a;
     }
 
     internal unsafe static void
     ReleaseCountedBaseRb(global::boost.detail.rb* a)
     {
-        Module1.hux((global::boost.detail.sp_counted_base*)a);
+        Module1.Destroy((global::boost.detail.sp_counted_base*)a);
     }
 
     internal unsafe static void
     ReleaseCountedBaseRc(global::boost.detail.rc* a)
     {
-        Module1.hux((global::boost.detail.sp_counted_base*)a);
+        Module1.Destroy((global::boost.detail.sp_counted_base*)a);
     }
 
     internal unsafe static void ReleaseCountedBaseRd(global::boost.detail.rd* a)
     {
-        Module1.hux((global::boost.detail.sp_counted_base*)a);
+        Module1.Destroy((global::boost.detail.sp_counted_base*)a);
     }
 
     internal unsafe static void
     DestroyStdRoBuffer(global::std.ro* a)
     {
-        Module1.kqh((global::std.sb*)a);
+        Module1.Destroy((global::std.sb*)a);
     }
 
     internal unsafe static void
     DestroyStdRpAdapter(global::std.rp* a)
     {
-        Module1.kqa((global::std.sa*)a);
+        Module1.Destroy((global::std.sa*)a);
     }
 
     internal unsafe static void DestroyStdRkNode(global::std.rk* a)
     {
-        Module1.kpv((global::std.rz*)a);
+        Module1.Destroy((global::std.rz*)a);
     }
 
     internal unsafe static void DestroyShimadzuSrmChromatogram(global::dordalio.vendor_api.Shimadzu.SRMChromatogram* a)
     {
-        Module1.kpb((global::dordalio.vendor_api.Shimadzu.Chromatogram*)a);
+        Module1.Destroy((global::dordalio.vendor_api.Shimadzu.Chromatogram*)a);
     }
 
     internal unsafe static void DestroyStdRrNode(global::std.rr* a)
     {
-        Module1.kpm((global::std.rw*)a);
+        Module1.Destroy((global::std.rw*)a);
     }
 
     [System.Security.SecuritySafeCritical]
@@ -703,7 +703,7 @@ internal partial class Module1
         *(short*)a = 1;
         // The field already holds 1 before the checked assignment runs, so it always starts from a
         // defined value.
-        Module1.imb((global::boost.CV.kr*)a, day_of_month);
+        Module1.AssignDay((global::boost.CV.kr*)a, day_of_month);
         return a;
     }
 
@@ -712,7 +712,7 @@ internal partial class Module1
     {
         *(short*)a = 1400;
         // Presets the year to 1400 before the checked assignment.
-        Module1.ima((global::boost.CV.kq*)a, year);
+        Module1.AssignYear((global::boost.CV.kq*)a, year);
         return a;
     }
 
@@ -721,14 +721,14 @@ internal partial class Module1
     {
         *(short*)a = 1;
         // Presets the month to 1 before the checked assignment.
-        Module1.ilz((global::boost.CV.kp*)a, theMonth);
+        Module1.AssignMonth((global::boost.CV.kp*)a, theMonth);
         return a;
     }
 
     internal unsafe static global::boost.posix_time.time_duration*
     InitTimeDuration(global::boost.posix_time.time_duration* a, long hour, long min, long sec, long fs)
     {
-        *(long*)a = Module1.ilx(hour, min, sec, fs);
+        *(long*)a = Module1.DurationTicks(hour, min, sec, fs);
         return a;
     }
 
@@ -740,7 +740,7 @@ internal partial class Module1
 
     internal unsafe static void DestroyBadFunctionCall(global::boost.bad_function_call* a)
     {
-        Module1.hbw((global::std.runtime_error*)a);
+        Module1.Destroy((global::std.runtime_error*)a);
     }
 
     internal static void SuppressErrorDialogs()
@@ -780,31 +780,31 @@ internal partial class Module1
     internal unsafe static void
     DestroyStdVeNode(global::std.ve* a)
     {
-        Module1.ikm((global::std.wl*)a);
+        Module1.Destroy((global::std.wl*)a);
     }
 
     internal unsafe static void
     DestroyStdVfNode(global::std.vf* a)
     {
-        Module1.ikk((global::std.wk*)a);
+        Module1.Destroy((global::std.wk*)a);
     }
 
     internal unsafe static void
     DestroyStdVgNode(global::std.vg* a)
     {
-        Module1.ikf((global::std.wj*)a);
+        Module1.Destroy((global::std.wj*)a);
     }
 
     internal unsafe static void
     DestroyStdVhNode(global::std.vh* a)
     {
-        Module1.ikd((global::std.wi*)a);
+        Module1.Destroy((global::std.wi*)a);
     }
 
     internal unsafe static void
     DestroyStdGfNode(global::std.gf* a)
     {
-        Module1.ikt((global::std.gp*)a);
+        Module1.Destroy((global::std.gp*)a);
     }
 
     internal unsafe static void
@@ -813,7 +813,7 @@ internal partial class Module1
         // A zero counter pointer means nothing is held, and the release call is skipped.
         ulong counter = (ulong) (*(long*) a);
         if (counter != 0UL)
-            Module1.ipp(counter);
+            Module1.ReleaseCounter(counter);
     }
 
     internal unsafe static global::std.vw*
@@ -821,7 +821,7 @@ internal partial class Module1
     {
         // Reads the pointer stored in a and offsets it by 32 bytes before the lookup; the offset
         // is a byte count, not an element count.
-        return Module1.kua(*(long*) a + 32L);
+        return Module1.MapValueVw(*(long*) a + 32L);
     }
 
     internal unsafe static void
@@ -829,14 +829,14 @@ internal partial class Module1
     {
         ulong counter = (ulong) (*(long*) a);
         if (counter != 0UL)
-            Module1.ipp(counter);
+            Module1.ReleaseCounter(counter);
     }
 
     internal unsafe static global::std.wd*
     GetStdWdAtOffset(global::std.wc* a)
     {
         // Same 32-byte offset from the stored pointer as GetStdVwAtOffset.
-        return Module1.ktz(*(long*) a + 32L);
+        return Module1.MapValueWd(*(long*) a + 32L);
     }
 
     [System.Security.SecuritySafeCritical]
@@ -927,18 +927,18 @@ internal partial class Module1
         global::std.wt* found;
         // The head is fetched before the key search, and both are passed on so the result can be
         // compared against the end node.
-        global::std.wu* head = Module1.kvb((global::std.wu*)a);
-        found = Module1.iod(a, _Keyval);
-        Module1.ktq(b, found, head);
+        global::std.wu* head = Module1.MapHead((global::std.wu*)a);
+        found = Module1.MapFind(a, _Keyval);
+        Module1.ConstructMapIterator(b, found, head);
         return b;
     }
 
     internal unsafe static global::std.wc*
     BeginStdWc(global::std.wi* a, global::std.wc* b)
     {
-        global::std.wu* head = Module1.kvb((global::std.wu*)a);
+        global::std.wu* head = Module1.MapHead((global::std.wu*)a);
         // The head's first word is taken as the first node, giving an iterator to the beginning.
-        Module1.ktq(b, (global::std.wt*)*(long*)head, head);
+        Module1.ConstructMapIterator(b, (global::std.wt*)*(long*)head, head);
         return b;
     }
 
@@ -946,20 +946,20 @@ internal partial class Module1
     FindStdVv(global::std.wk* a, global::std.vv* b, global::std.bl* _Keyval)
     {
         global::std.wv* found;
-        global::std.ww* head = Module1.kvg((global::std.ww*)a);
+        global::std.ww* head = Module1.MapHead((global::std.ww*)a);
         // The search result and the head go into b together; if the key is absent, the result is
         // expected to be the head.
-        found = Module1.ioi(a, _Keyval);
-        Module1.ktr(b, found, head);
+        found = Module1.MapFind(a, _Keyval);
+        Module1.ConstructMapIterator(b, found, head);
         return b;
     }
 
     internal unsafe static global::std.vv*
     BeginStdVv(global::std.wk* a, global::std.vv* b)
     {
-        global::std.ww* head = Module1.kvg((global::std.ww*)a);
+        global::std.ww* head = Module1.MapHead((global::std.ww*)a);
         // Uses the first word of the head as the starting node, as BeginStdWc does.
-        Module1.ktr(b, (global::std.wv*)*(long*)head, head);
+        Module1.ConstructMapIterator(b, (global::std.wv*)*(long*)head, head);
         return b;
     }
 
@@ -968,17 +968,17 @@ internal partial class Module1
     {
         // The old object is disposed only when a different one is assigned. Assigning the object
         // already held leaves it alone, so it is not disposed while still in use.
-        if (Module1.iln((global::RawFileThreadManagerHandle*)a) != _new_ptr)
+        if (Module1.GetHandleTarget((global::RawFileThreadManagerHandle*)a) != _new_ptr)
         {
-            if (Module1.iln((global::RawFileThreadManagerHandle*)a) != null)
+            if (Module1.GetHandleTarget((global::RawFileThreadManagerHandle*)a) != null)
             {
-                global::ThermoFisher.CommonCore.Data.Interfaces.IRawFileThreadManager current = Module1.iln((global::RawFileThreadManagerHandle*)a);
+                global::ThermoFisher.CommonCore.Data.Interfaces.IRawFileThreadManager current = Module1.GetHandleTarget((global::RawFileThreadManagerHandle*)a);
                 if (current != null)
                     current.Dispose();
             }
             // Storing null is allowed. The previous object is disposed and the holder ends up
             // empty.
-            Module1.ilo((global::RawFileThreadManagerHandle*)a, _new_ptr);
+            Module1.SetHandleTarget((global::RawFileThreadManagerHandle*)a, _new_ptr);
         }
     }
 
@@ -988,7 +988,7 @@ internal partial class Module1
         string result;
         // Returns one of two fixed marker strings instead of a bool, chosen by whether an object
         // is held.
-        if (Module1.iln((global::RawFileThreadManagerHandle*)a) != null)
+        if (Module1.GetHandleTarget((global::RawFileThreadManagerHandle*)a) != null)
             result = global::msclr._detail_class._safe_true;
         else
             result = global::msclr._detail_class._safe_false;
@@ -1000,15 +1000,15 @@ internal partial class Module1
     {
         // As in SetRawFileThreadManager, reassigning the current object does nothing. Any other
         // value disposes the old one first, then stores the new one.
-        if (Module1.ilq((global::RawDataPlusHandle*)a) != _new_ptr)
+        if (Module1.GetHandleTarget((global::RawDataPlusHandle*)a) != _new_ptr)
         {
-            if (Module1.ilq((global::RawDataPlusHandle*)a) != null)
+            if (Module1.GetHandleTarget((global::RawDataPlusHandle*)a) != null)
             {
-                global::ThermoFisher.CommonCore.Data.Interfaces.IRawDataPlus current = Module1.ilq((global::RawDataPlusHandle*)a);
+                global::ThermoFisher.CommonCore.Data.Interfaces.IRawDataPlus current = Module1.GetHandleTarget((global::RawDataPlusHandle*)a);
                 if (current != null)
                     current.Dispose();
             }
-            Module1.ilr((global::RawDataPlusHandle*)a, _new_ptr);
+            Module1.SetHandleTarget((global::RawDataPlusHandle*)a, _new_ptr);
         }
     }
 
@@ -1017,7 +1017,7 @@ internal partial class Module1
     {
         // The result is written into b, which is returned. The receiver a is read as the left
         // operand.
-        Module1.ilv(b, (global::boost.date_time.ji*)a, (global::boost.date_time.ji*)rhs);
+        Module1.SubtractTimes(b, (global::boost.date_time.ji*)a, (global::boost.date_time.ji*)rhs);
         return b;
     }
 }

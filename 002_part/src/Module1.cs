@@ -22,7 +22,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseBadLexicalCast(boost.bad_lexical_cast* a)
 	{
-		hca((std.bad_cast*)a);
+		Destroy((std.bad_cast*)a);
 	}
 
 	internal static unsafe void DestroyCf(std.cf* a)
@@ -167,19 +167,19 @@ internal partial class Module1
 
 	internal unsafe static std.cm* ConstructLongStorage(std.cm* a, long* A_0, std._Container_base0* A_1)
 	{
-		kfl((std.be*)a, A_0, A_1);
+		ConstructIterator((std.be*)a, A_0, A_1);
 		return a;
 	}
 
 	internal unsafe static std.cp* ConstructDoubleStorage(std.cp* a, double* A_0, std._Container_base0* A_1)
 	{
-		kfk((std.bg*)a, A_0, A_1);
+		ConstructIterator((std.bg*)a, A_0, A_1);
 		return a;
 	}
 
 	internal unsafe static void AssignDoubleHandle(DoubleArrayHandle* a, DoubleArrayHandle* _right)
 	{
-		kft((void**)a, (void**)_right);
+		AssignHandleTarget((void**)a, (void**)_right);
 	}
 
 	internal unsafe static void* PlacementNew(ulong _Size, void* _Where)
@@ -252,12 +252,12 @@ internal partial class Module1
 
 	internal unsafe static void DestroyNowideBuffer(boost.nowide.gl* a)
 	{
-		heh(a);
+		Destroy(a);
 	}
 
 	internal unsafe static std.gq* FindGq(std.gp* a, std.gq* b, std.bl* _Keyval)
 	{
-		*(long*)b = (long)hfu(a, _Keyval);
+		*(long*)b = (long)MapFind(a, _Keyval);
 		return b;
 	}
 
@@ -269,17 +269,17 @@ internal partial class Module1
 
 	internal unsafe static sbyte* GetCharPointer(std.bl* a)
 	{
-		return het((std.ck*)a);
+		return StringChars((std.ck*)a);
 	}
 
 	internal unsafe static std.bl* AssignStringHandle(std.bl* a, std.bl* _Right)
 	{
-		// Self-assignment is a no-op. Without this check, heo would act on a before her reads from
-		// that same object.
+		// Self-assignment is a no-op. Without this check, ClearString would act on a before
+		// CopyString reads from that same object.
 		if (a != _Right)
 		{
-			heo(a);
-			her(a, _Right);
+			ClearString(a);
+			CopyString(a, _Right);
 		}
 		return a;
 	}
@@ -367,7 +367,7 @@ internal partial class Module1
 
 	internal unsafe static std.cs* ConstructCsFromBl(std.bl* a, std.cs* b)
 	{
-		*(long*)b = (long)njw((std.ck*)a);
+		*(long*)b = (long)StringBegin((std.ck*)a);
 		return b;
 	}
 
@@ -391,7 +391,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool CompareStringToPointer(std.bl* _Left, sbyte* _Right)
 	{
-		return hgj(_Left, _Right);
+		return StringEqualsChars(_Left, _Right);
 	}
 
 	internal unsafe static ulong* MinUlongPointer(ulong* _Left, ulong* _Right)
@@ -436,7 +436,7 @@ internal partial class Module1
 
 	internal unsafe static sbyte* GetCharPointerAlt(std.bl* a)
 	{
-		return het((std.ck*)a);
+		return StringChars((std.ck*)a);
 	}
 
 	internal unsafe static std.cr* ReturnCr(std.cr* a)
@@ -446,7 +446,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyGz(std.gz* a)
 	{
-		hgp((std.gy*)a);
+		Destroy((std.gy*)a);
 	}
 
 	internal unsafe static ulong MaxCountGp(std.gp* a)
@@ -484,9 +484,9 @@ internal partial class Module1
 
 	internal unsafe static void* DestroyAgilentDevice(Device* a, uint A_0)
 	{
-		hdh(a);
+		Destroy(a);
 		// Bit 0 of A_0 asks for the storage to be released as well as destroyed. 328 is the Device
-		// size that AllocAgilentDevices also uses. Without the bit only hdh runs, and the caller
+		// size that AllocAgilentDevices also uses. Without the bit only Destroy runs, and the caller
 		// keeps the memory.
 		if ((A_0 & 1u) != 0)
 		{
@@ -504,7 +504,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool LessThanBl(std.hc* a, std.bl* _Left, std.bl* _Right)
 	{
-		return hid(_Left, _Right) < 0;
+		return CompareStrings(_Left, _Right) < 0;
 	}
 
 	internal unsafe static std.gr* AllocGrNodes(std.gu* a, ulong _Count)
@@ -514,19 +514,19 @@ internal partial class Module1
 		// larger count would wrap.
 		if (_Count > 192153584101141162uL)
 		{
-			hbk();
+			ThrowBadArrayLength();
 		}
 		ulong num = _Count * 96uL;
 		void* result;
-		// A zero count gives null without allocating. Blocks of 4096 bytes or more take the hil
-		// path, and smaller ones go through new.
+		// A zero count gives null without allocating. Blocks of 4096 bytes or more take the
+		// AllocateLargeBlock path, and smaller ones go through new.
 		if (num == 0L)
 		{
 			result = null;
 		}
 		else if (num >= 4096L)
 		{
-			result = hil(num);
+			result = AllocateLargeBlock(num);
 		}
 		else
 		{
@@ -566,7 +566,7 @@ internal partial class Module1
 		// 18446744073709551600, under 2^64, so the product below cannot wrap.
 		if (_Count > 56240073395455950uL)
 		{
-			hbk();
+			ThrowBadArrayLength();
 		}
 		ulong num = _Count * 328uL;
 		void* result;
@@ -576,7 +576,7 @@ internal partial class Module1
 		}
 		else if (num >= 4096L)
 		{
-			result = hil(num);
+			result = AllocateLargeBlock(num);
 		}
 		else
 		{
@@ -596,7 +596,7 @@ internal partial class Module1
 		}
 		else if (_Count >= 4096L)
 		{
-			result = hil(_Count);
+			result = AllocateLargeBlock(_Count);
 		}
 		else
 		{
@@ -613,7 +613,7 @@ internal partial class Module1
 
 	internal unsafe static char* GetCharPointerFromBm(std.bm* a)
 	{
-		return njv((std.cj*)a);
+		return WideStringChars((std.cj*)a);
 	}
 
 	internal unsafe static std.bh* DecrementBh(std.bh* a)
@@ -629,12 +629,12 @@ internal partial class Module1
 	internal unsafe static string ReadNativeString(std.bl* source, [MarshalAs(UnmanagedType.U1)] bool utf8)
 	{
 		string result;
-		// The UTF-8 path copies exactly kjq(source) bytes, so embedded zero bytes survive, and a
-		// count of zero gives an empty string. The other path stops at the first zero byte and
-		// decodes with the system ANSI code page.
+		// The UTF-8 path copies exactly StringSize(source) bytes, so embedded zero bytes survive,
+		// and a count of zero gives an empty string. The other path stops at the first zero byte
+		// and decodes with the system ANSI code page.
 		if (utf8)
 		{
-			int num = (int)kjq(source);
+			int num = (int)StringSize(source);
 			byte[] array = new byte[num];
 			Marshal.Copy((IntPtr)GetCharPointer(source), array, 0, num);
 			result = Encoding.UTF8.GetString(array);
@@ -653,12 +653,12 @@ internal partial class Module1
 
 	internal unsafe static void DestroyJu(std.ju* a)
 	{
-		kje((std.kg*)a);
+		Destroy((std.kg*)a);
 	}
 
 	internal unsafe static void DestroyJv(std.jv* a)
 	{
-		kjc((std.kf*)a);
+		Destroy((std.kf*)a);
 	}
 
 	internal unsafe static DeviceType GetDeviceTypeZero(MidacDataImpl* a)
@@ -873,16 +873,16 @@ internal partial class Module1
 	{
 		if (managedArray != null && managedArray.Length != 0)
 		{
-			// The handle is normal, not pinned, and it is freed as soon as kkr returns. kkr must
-			// not keep the pointer past the call.
+			// The handle is normal, not pinned, and it is freed as soon as AssignBinaryData returns.
+			// AssignBinaryData must not keep the pointer past the call.
 			GCHandle gcHandle = GCHandle.Alloc(managedArray);
-			kkr(binaryData, ((IntPtr)gcHandle).ToPointer());
+			AssignBinaryData(binaryData, ((IntPtr)gcHandle).ToPointer());
 			gcHandle.Free();
 		}
 		else
 		{
 			// Null and empty arrays both end here, so callers need not tell them apart.
-			kjh(binaryData);
+			ClearBinaryData(binaryData);
 		}
 	}
 
@@ -891,67 +891,67 @@ internal partial class Module1
 		if (managedArray != null && managedArray.Length != 0)
 		{
 			GCHandle gcHandle = GCHandle.Alloc(managedArray);
-			kkv(binaryData, ((IntPtr)gcHandle).ToPointer());
+			AssignBinaryData(binaryData, ((IntPtr)gcHandle).ToPointer());
 			gcHandle.Free();
 		}
 		else
 		{
-			kkj(binaryData);
+			ClearBinaryData(binaryData);
 		}
 	}
 
 	internal unsafe static std.lh* ConstructLhStorage(std.lh* a, boost.lg* A_0, std._Container_base0* A_1)
 	{
-		kkl((std.lj*)a, A_0, A_1);
+		ConstructIterator((std.lj*)a, A_0, A_1);
 		return a;
 	}
 
 	internal unsafe static void DestroyAlgorithmDetail(boost.algorithm.detail.lo* a)
 	{
-		ijn((boost.algorithm.detail.lb*)a);
+		Destroy((boost.algorithm.detail.lb*)a);
 	}
 
 	internal unsafe static void DestroyAlgorithm(boost.algorithm.lr* a)
 	{
-		isn((boost.lx*)a);
+		Destroy((boost.lx*)a);
 	}
 
 	internal unsafe static void DestroyIterators(boost.iterators.ls* a)
 	{
-		isn((boost.lx*)a);
+		Destroy((boost.lx*)a);
 	}
 
 	[SpecialName]
 	internal unsafe static boost.iterators.ls* AssignIterators(boost.iterators.ls* a, boost.iterators.ls* A_0)
 	{
-		ism((boost.algorithm.lr*)a, (boost.algorithm.lr*)A_0);
+		Assign((boost.algorithm.lr*)a, (boost.algorithm.lr*)A_0);
 		return a;
 	}
 
 	internal unsafe static void DestroyAlgorithmDetailLt(boost.algorithm.detail.lt* a)
 	{
-		isn((boost.lx*)a);
+		Destroy((boost.lx*)a);
 	}
 
 	internal unsafe static void DestroyDetailLu(boost.detail.lu* a)
 	{
-		hux((boost.detail.sp_counted_base*)a);
+		Destroy((boost.detail.sp_counted_base*)a);
 	}
 
 	internal unsafe static void DestroyDetailLv(boost.detail.lv* a)
 	{
-		hux((boost.detail.sp_counted_base*)a);
+		Destroy((boost.detail.sp_counted_base*)a);
 	}
 
 	internal unsafe static void DestroyDetailLw(boost.detail.lw* a)
 	{
-		hux((boost.detail.sp_counted_base*)a);
+		Destroy((boost.detail.sp_counted_base*)a);
 	}
 
 	[SpecialName]
 	internal unsafe static boost.algorithm.detail.lt* AssignAlgorithmDetail(boost.algorithm.detail.lt* a, boost.algorithm.detail.lt* Other)
 	{
-		iti((boost.lx*)a, (boost.lx*)Other);
+		Assign((boost.lx*)a, (boost.lx*)Other);
 		return a;
 	}
 
@@ -963,7 +963,7 @@ internal partial class Module1
 
 	internal unsafe static std.cs* ReleaseCsHandle(std.cs* a)
 	{
-		kju((std.bh*)a);
+		Destroy((std.bh*)a);
 		return a;
 	}
 
@@ -1012,7 +1012,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyXmlMetadataParser(XmlMetadataParser* a)
 	{
-		hea((std.bl*)a);
+		Destroy((std.bl*)a);
 	}
 
 	[SecuritySafeCritical]

@@ -400,7 +400,7 @@ internal partial class Module1
     /// Shared-count release on the counted block at that address: its use count at 8 drops by one,
     /// and at zero its weak count at 12 drops by one.
     /// </summary>
-    internal static unsafe void huy(ulong block)
+    internal static unsafe void ReleaseSharedCountBlock(ulong block)
     {
         int* counts = (int*)block;
         if (--counts[2] == 0)
@@ -410,64 +410,64 @@ internal partial class Module1
     }
 
     /// <summary>Releases a counter: the count at offset 0 drops by one.</summary>
-    internal static unsafe void ipp(ulong counter)
+    internal static unsafe void ReleaseCounter(ulong counter)
     {
         --*(int*)counter;
     }
 
     // Destructors with nothing to release.
-    internal static unsafe void hux(boost.detail.sp_counted_base* a)
+    internal static unsafe void Destroy(boost.detail.sp_counted_base* a)
     {
     }
 
-    internal static unsafe void ijn(boost.algorithm.detail.lb* a)
+    internal static unsafe void Destroy(boost.algorithm.detail.lb* a)
     {
     }
 
-    internal static unsafe void heh(boost.nowide.gl* a)
+    internal static unsafe void Destroy(boost.nowide.gl* a)
     {
     }
 
-    internal static unsafe void isn(boost.lx* a)
+    internal static unsafe void Destroy(boost.lx* a)
     {
         *(long*)a = 0L;
     }
 
     // Copies of the first word.
-    internal static unsafe void iti(boost.lx* a, boost.lx* other)
+    internal static unsafe void Assign(boost.lx* a, boost.lx* other)
     {
         *(long*)a = *(long*)other;
     }
 
-    internal static unsafe void ism(boost.algorithm.lr* a, boost.algorithm.lr* other)
+    internal static unsafe void Assign(boost.algorithm.lr* a, boost.algorithm.lr* other)
     {
         *(long*)a = *(long*)other;
     }
 
-    internal static unsafe void kot(boost.algorithm.qw* a, boost.algorithm.qw* other)
+    internal static unsafe void Assign(boost.algorithm.qw* a, boost.algorithm.qw* other)
     {
         *(long*)a = *(long*)other;
     }
 
-    internal static unsafe void kox(boost.qz* a, boost.qz* other)
+    internal static unsafe void Assign(boost.qz* a, boost.qz* other)
     {
         *(long*)a = *(long*)other;
     }
 
     // The pointer that owns the Bruker iterator's Impl.
-    internal static unsafe void kok(boost.qt* a, dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl* impl)
+    internal static unsafe void SetImpl(boost.qt* a, dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl* impl)
     {
         *(dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl**)a = impl;
     }
 
-    internal static unsafe dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl* koi(boost.qt* a)
+    internal static unsafe dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl* GetImpl(boost.qt* a)
     {
         return *(dordalio.vendor_api.Bruker.MSSpectrumParameterIterator.Impl**)a;
     }
 
-    internal static unsafe void koj(boost.qt* a)
+    internal static unsafe void Destroy(boost.qt* a)
     {
-        void* impl = koi(a);
+        void* impl = GetImpl(a);
         if (impl != null)
         {
             delete(impl, 96uL);
@@ -475,17 +475,17 @@ internal partial class Module1
     }
 
     // Checked date parts: each stores its value as the first 16 bits, or throws and leaves it.
-    internal static unsafe void imb(boost.CV.kr* a, ushort day)
+    internal static unsafe void AssignDay(boost.CV.kr* a, ushort day)
     {
         StoreChecked((ushort*)a, day, 1, 31);
     }
 
-    internal static unsafe void ilz(boost.CV.kp* a, ushort month)
+    internal static unsafe void AssignMonth(boost.CV.kp* a, ushort month)
     {
         StoreChecked((ushort*)a, month, 1, 12);
     }
 
-    internal static unsafe void ima(boost.CV.kq* a, ushort year)
+    internal static unsafe void AssignYear(boost.CV.kq* a, ushort year)
     {
         StoreChecked((ushort*)a, year, 1400, 9999);
     }
@@ -503,17 +503,17 @@ internal partial class Module1
     /// A duration in microsecond ticks. When any part is negative, it is the negation of the sum
     /// taken over the absolute values.
     /// </summary>
-    internal static long ilx(long hour, long min, long sec, long fs)
+    internal static long DurationTicks(long hour, long min, long sec, long fs)
     {
         if (hour < 0 || min < 0 || sec < 0 || fs < 0)
         {
-            return -ilx(Math.Abs(hour), Math.Abs(min), Math.Abs(sec), Math.Abs(fs));
+            return -DurationTicks(Math.Abs(hour), Math.Abs(min), Math.Abs(sec), Math.Abs(fs));
         }
         return ((hour * 60 + min) * 60 + sec) * 1000000 + fs;
     }
 
     /// <summary>The difference of two times: result's ticks are left's less right's.</summary>
-    internal static unsafe void ilv(boost.posix_time.time_duration* result, boost.date_time.ji* left, boost.date_time.ji* right)
+    internal static unsafe void SubtractTimes(boost.posix_time.time_duration* result, boost.date_time.ji* left, boost.date_time.ji* right)
     {
         *(long*)result = *(long*)left - *(long*)right;
     }

@@ -167,23 +167,23 @@ namespace msclr
 internal partial class Module1
 {
     // The Thermo holders' slots: read and set the target of the GCHandle they hold.
-    internal static unsafe ThermoFisher.CommonCore.Data.Interfaces.IRawFileThreadManager iln(RawFileThreadManagerHandle* a)
+    internal static unsafe ThermoFisher.CommonCore.Data.Interfaces.IRawFileThreadManager GetHandleTarget(RawFileThreadManagerHandle* a)
     {
         return (ThermoFisher.CommonCore.Data.Interfaces.IRawFileThreadManager)GCHandle.FromIntPtr(*(IntPtr*)a).Target;
     }
 
-    internal static unsafe void ilo(RawFileThreadManagerHandle* a, ThermoFisher.CommonCore.Data.Interfaces.IRawFileThreadManager target)
+    internal static unsafe void SetHandleTarget(RawFileThreadManagerHandle* a, ThermoFisher.CommonCore.Data.Interfaces.IRawFileThreadManager target)
     {
         GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)a);
         handle.Target = target;
     }
 
-    internal static unsafe ThermoFisher.CommonCore.Data.Interfaces.IRawDataPlus ilq(RawDataPlusHandle* a)
+    internal static unsafe ThermoFisher.CommonCore.Data.Interfaces.IRawDataPlus GetHandleTarget(RawDataPlusHandle* a)
     {
         return (ThermoFisher.CommonCore.Data.Interfaces.IRawDataPlus)GCHandle.FromIntPtr(*(IntPtr*)a).Target;
     }
 
-    internal static unsafe void ilr(RawDataPlusHandle* a, ThermoFisher.CommonCore.Data.Interfaces.IRawDataPlus target)
+    internal static unsafe void SetHandleTarget(RawDataPlusHandle* a, ThermoFisher.CommonCore.Data.Interfaces.IRawDataPlus target)
     {
         GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)a);
         handle.Target = target;

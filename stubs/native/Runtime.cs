@@ -56,12 +56,14 @@ internal partial class Module1
     }
 
     /// <summary>The allocation path for blocks of 4096 bytes or more; delete frees it too.</summary>
-    internal static unsafe void* hil(ulong size)
+    internal static unsafe void* AllocateLargeBlock(ulong size)
     {
         return @new(size);
     }
 
-    /// <summary>Sized operator delete: frees a block from new or hil; null does nothing.</summary>
+    /// <summary>
+    /// Sized operator delete: frees a block from new or AllocateLargeBlock; null does nothing.
+    /// </summary>
     internal static unsafe void delete(void* block, ulong size)
     {
         if (block != null)
@@ -71,7 +73,7 @@ internal partial class Module1
     }
 
     /// <summary>The bad-array-length error: a count too large to allocate.</summary>
-    internal static void hbk()
+    internal static void ThrowBadArrayLength()
     {
         throw new OutOfMemoryException();
     }

@@ -48,36 +48,36 @@ internal partial class Module1
     private static extern int sqlite3_finalize(IntPtr statement);
 
     // A row's column, read from the statement the row holds first; the third argument picks the type.
-    internal static unsafe int knv(sqlite3pp.query.rows* row, int column, int type)
+    internal static unsafe int GetColumn(sqlite3pp.query.rows* row, int column, int type)
     {
         return sqlite3_column_int(*(IntPtr*)row, column);
     }
 
-    internal static unsafe double knv(sqlite3pp.query.rows* row, int column, double type)
+    internal static unsafe double GetColumn(sqlite3pp.query.rows* row, int column, double type)
     {
         return sqlite3_column_double(*(IntPtr*)row, column);
     }
 
-    internal static unsafe void* knv(sqlite3pp.query.rows* row, int column, long type)
+    internal static unsafe void* GetColumn(sqlite3pp.query.rows* row, int column, long type)
     {
         return (void*)sqlite3_column_int64(*(IntPtr*)row, column);
     }
 
     /// <summary>The end iterator: no query and the result code SQLITE_DONE.</summary>
-    internal static unsafe void knw(sqlite3pp.query.query_iterator* a)
+    internal static unsafe void InitEndQueryIterator(sqlite3pp.query.query_iterator* a)
     {
         *(IntPtr*)a = IntPtr.Zero;
         *(int*)((byte*)a + 8) = SQLITE_DONE;
     }
 
     /// <summary>Two iterators are equal when their result codes are.</summary>
-    internal static unsafe bool knx(sqlite3pp.query.query_iterator* a, sqlite3pp.query.query_iterator* b)
+    internal static unsafe bool QueryIteratorsEqual(sqlite3pp.query.query_iterator* a, sqlite3pp.query.query_iterator* b)
     {
         return *(int*)((byte*)a + 8) == *(int*)((byte*)b + 8);
     }
 
     /// <summary>Finalizes the statement held at offset 8, when there is one, and zeroes it.</summary>
-    internal static unsafe void knz(sqlite3pp.statement* a)
+    internal static unsafe void Destroy(sqlite3pp.statement* a)
     {
         IntPtr* statement = (IntPtr*)((byte*)a + 8);
         if (*statement != IntPtr.Zero)

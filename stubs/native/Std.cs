@@ -551,33 +551,33 @@ internal partial class Module1
     }
 
     /// <summary>The size of a std::string, in characters.</summary>
-    internal static unsafe ulong kjq(std.bl* a)
+    internal static unsafe ulong StringSize(std.bl* a)
     {
         return *(ulong*)((byte*)a + StringSizeOffset);
     }
 
     /// <summary>The first char: inside the string while the capacity is below 16, else on the heap.</summary>
-    internal static unsafe sbyte* het(std.ck* a)
+    internal static unsafe sbyte* StringChars(std.ck* a)
     {
         return StringCapacity(a) < 16 ? (sbyte*)a : *(sbyte**)a;
     }
 
-    internal static unsafe sbyte* njw(std.ck* a)
+    internal static unsafe sbyte* StringBegin(std.ck* a)
     {
-        return het(a);
+        return StringChars(a);
     }
 
     /// <summary>The first wide char: inside the string while the capacity is below 8, else on the heap.</summary>
-    internal static unsafe char* njv(std.cj* a)
+    internal static unsafe char* WideStringChars(std.cj* a)
     {
         return StringCapacity(a) < 8 ? (char*)a : *(char**)a;
     }
 
     /// <summary>Whether the string equals the zero-ended string s.</summary>
-    internal static unsafe bool hgj(std.bl* a, sbyte* s)
+    internal static unsafe bool StringEqualsChars(std.bl* a, sbyte* s)
     {
-        ulong size = kjq(a);
-        sbyte* chars = het((std.ck*)a);
+        ulong size = StringSize(a);
+        sbyte* chars = StringChars((std.ck*)a);
         for (ulong i = 0; i < size; i++)
         {
             if (s[i] == 0 || s[i] != chars[i])
@@ -589,12 +589,12 @@ internal partial class Module1
     }
 
     /// <summary>Compares bytes as unsigned over the common length; then the shorter string is less.</summary>
-    internal static unsafe int hid(std.bl* left, std.bl* right)
+    internal static unsafe int CompareStrings(std.bl* left, std.bl* right)
     {
-        ulong leftSize = kjq(left);
-        ulong rightSize = kjq(right);
-        byte* l = (byte*)het((std.ck*)left);
-        byte* r = (byte*)het((std.ck*)right);
+        ulong leftSize = StringSize(left);
+        ulong rightSize = StringSize(right);
+        byte* l = (byte*)StringChars((std.ck*)left);
+        byte* r = (byte*)StringChars((std.ck*)right);
         for (ulong i = 0; i < Math.Min(leftSize, rightSize); i++)
         {
             if (l[i] != r[i])
@@ -606,7 +606,7 @@ internal partial class Module1
     }
 
     /// <summary>Frees a heap buffer and leaves an empty small string.</summary>
-    internal static unsafe void heo(std.bl* a)
+    internal static unsafe void ClearString(std.bl* a)
     {
         ulong capacity = StringCapacity(a);
         if (capacity >= 16)
@@ -619,9 +619,9 @@ internal partial class Module1
     }
 
     /// <summary>Makes a a copy of b, on the heap when longer than 15 chars.</summary>
-    internal static unsafe void her(std.bl* a, std.bl* b)
+    internal static unsafe void CopyString(std.bl* a, std.bl* b)
     {
-        ulong size = kjq(b);
+        ulong size = StringSize(b);
         ulong capacity = size > 15 ? size : 15;
         byte* chars = (byte*)a;
         if (size > 15)
@@ -629,15 +629,15 @@ internal partial class Module1
             chars = (byte*)@new(size + 1);
             *(byte**)a = chars;
         }
-        Buffer.MemoryCopy(het((std.ck*)b), chars, size, size);
+        Buffer.MemoryCopy(StringChars((std.ck*)b), chars, size, size);
         chars[size] = 0;
         *(ulong*)((byte*)a + StringSizeOffset) = size;
         *(ulong*)((byte*)a + StringCapacityOffset) = capacity;
     }
 
-    internal static unsafe void hea(std.bl* a)
+    internal static unsafe void Destroy(std.bl* a)
     {
-        heo(a);
+        ClearString(a);
     }
 
     private const int NodeParentOffset = 8;
@@ -658,7 +658,7 @@ internal partial class Module1
         byte* lowerBound = head;
         while (node[NodeIsHeadOffset] == 0)
         {
-            if (hid((std.bl*)(node + NodeKeyOffset), key) < 0)
+            if (CompareStrings((std.bl*)(node + NodeKeyOffset), key) < 0)
             {
                 node = *(byte**)(node + NodeRightOffset);
             }
@@ -668,191 +668,191 @@ internal partial class Module1
                 node = *(byte**)node;
             }
         }
-        if (lowerBound == head || hid(key, (std.bl*)(lowerBound + NodeKeyOffset)) < 0)
+        if (lowerBound == head || CompareStrings(key, (std.bl*)(lowerBound + NodeKeyOffset)) < 0)
         {
             return head;
         }
         return lowerBound;
     }
 
-    internal static unsafe std.gr* hfu(std.gp* map, std.bl* key)
+    internal static unsafe std.gr* MapFind(std.gp* map, std.bl* key)
     {
         return (std.gr*)FindNode(map, key);
     }
 
-    internal static unsafe std.wt* iod(std.wi* map, std.bl* key)
+    internal static unsafe std.wt* MapFind(std.wi* map, std.bl* key)
     {
         return (std.wt*)FindNode(map, key);
     }
 
-    internal static unsafe std.wv* ioi(std.wk* map, std.bl* key)
+    internal static unsafe std.wv* MapFind(std.wk* map, std.bl* key)
     {
         return (std.wv*)FindNode(map, key);
     }
 
     /// <summary>The map's head node, held in its first word.</summary>
-    internal static unsafe std.wu* kvb(std.wu* map)
+    internal static unsafe std.wu* MapHead(std.wu* map)
     {
         return *(std.wu**)map;
     }
 
-    internal static unsafe std.ww* kvg(std.ww* map)
+    internal static unsafe std.ww* MapHead(std.ww* map)
     {
         return *(std.ww**)map;
     }
 
-    internal static unsafe std.wc* ktq(std.wc* iterator, std.wt* node, std.wu* head)
+    internal static unsafe std.wc* ConstructMapIterator(std.wc* iterator, std.wt* node, std.wu* head)
     {
         *(std.wt**)iterator = node;
         return iterator;
     }
 
-    internal static unsafe std.vv* ktr(std.vv* iterator, std.wv* node, std.ww* head)
+    internal static unsafe std.vv* ConstructMapIterator(std.vv* iterator, std.wv* node, std.ww* head)
     {
         *(std.wv**)iterator = node;
         return iterator;
     }
 
-    internal static unsafe std.vw* kua(long address)
+    internal static unsafe std.vw* MapValueVw(long address)
     {
         return (std.vw*)address;
     }
 
-    internal static unsafe std.wd* ktz(long address)
+    internal static unsafe std.wd* MapValueWd(long address)
     {
         return (std.wd*)address;
     }
 
     // Iterator constructors: each stores its pointer in the iterator's first word.
-    internal static unsafe std.be* kfl(std.be* a, long* pointer, std._Container_base0* container)
+    internal static unsafe std.be* ConstructIterator(std.be* a, long* pointer, std._Container_base0* container)
     {
         *(long**)a = pointer;
         return a;
     }
 
-    internal static unsafe std.bg* kfk(std.bg* a, double* pointer, std._Container_base0* container)
+    internal static unsafe std.bg* ConstructIterator(std.bg* a, double* pointer, std._Container_base0* container)
     {
         *(double**)a = pointer;
         return a;
     }
 
-    internal static unsafe std.lj* kkl(std.lj* a, boost.lg* pointer, std._Container_base0* container)
+    internal static unsafe std.lj* ConstructIterator(std.lj* a, boost.lg* pointer, std._Container_base0* container)
     {
         *(boost.lg**)a = pointer;
         return a;
     }
 
-    internal static unsafe std.og* klu(std.og* a, std.kx* pointer, std.ks* container)
+    internal static unsafe std.og* ConstructIterator(std.og* a, std.kx* pointer, std.ks* container)
     {
         *(std.kx**)a = pointer;
         return a;
     }
 
-    internal static unsafe std.nz* klv(std.nz* a, dordalio.vendor_api.Agilent.Native.Device* pointer, std._Container_base0* container)
+    internal static unsafe std.nz* ConstructIterator(std.nz* a, dordalio.vendor_api.Agilent.Native.Device* pointer, std._Container_base0* container)
     {
         *(dordalio.vendor_api.Agilent.Native.Device**)a = pointer;
         return a;
     }
 
-    internal static unsafe std.ok* kmf(std.ok* a, std.ky* pointer, std.kt* container)
+    internal static unsafe std.ok* ConstructIterator(std.ok* a, std.ky* pointer, std.kt* container)
     {
         *(std.ky**)a = pointer;
         return a;
     }
 
     /// <summary>Assigns a handle slot: the handle in a now holds the target of the handle in b.</summary>
-    internal static unsafe void kft(void** a, void** b)
+    internal static unsafe void AssignHandleTarget(void** a, void** b)
     {
         GCHandle handle = GCHandle.FromIntPtr((IntPtr)(*a));
         handle.Target = GCHandle.FromIntPtr((IntPtr)(*b)).Target;
     }
 
     /// <summary>The locale's char facet.</summary>
-    internal static unsafe std.bo* hfk(std.locale* a)
+    internal static unsafe std.bo* GetCharFacet(std.locale* a)
     {
         return (std.bo*)a;
     }
 
     /// <summary>Lowers A-Z as the classic "C" locale does; other chars are unchanged.</summary>
-    internal static unsafe sbyte kmq(std.bo* facet, sbyte c)
+    internal static unsafe sbyte ToLowerChar(std.bo* facet, sbyte c)
     {
         return c >= 'A' && c <= 'Z' ? (sbyte)(c + ('a' - 'A')) : c;
     }
 
     // Destructors with nothing to release.
-    internal static unsafe void hca(std.bad_cast* a)
+    internal static unsafe void Destroy(std.bad_cast* a)
     {
     }
 
-    internal static unsafe void hbw(std.runtime_error* a)
+    internal static unsafe void Destroy(std.runtime_error* a)
     {
     }
 
-    internal static unsafe void khu(std.out_of_range* a)
+    internal static unsafe void Destroy(std.out_of_range* a)
     {
     }
 
-    internal static unsafe void kje(std.kg* a)
+    internal static unsafe void Destroy(std.kg* a)
     {
     }
 
-    internal static unsafe void kjc(std.kf* a)
+    internal static unsafe void Destroy(std.kf* a)
     {
     }
 
-    internal static unsafe void kju(std.bh* a)
+    internal static unsafe void Destroy(std.bh* a)
     {
     }
 
-    internal static unsafe void hgp(std.gy* a)
+    internal static unsafe void Destroy(std.gy* a)
     {
     }
 
-    internal static unsafe void kmg(std.oj* a)
+    internal static unsafe void Destroy(std.oj* a)
     {
     }
 
-    internal static unsafe void kmi(std.oo* a)
+    internal static unsafe void Destroy(std.oo* a)
     {
     }
 
-    internal static unsafe void kqh(std.sb* a)
+    internal static unsafe void Destroy(std.sb* a)
     {
     }
 
-    internal static unsafe void kqa(std.sa* a)
+    internal static unsafe void Destroy(std.sa* a)
     {
     }
 
-    internal static unsafe void kpv(std.rz* a)
+    internal static unsafe void Destroy(std.rz* a)
     {
     }
 
-    internal static unsafe void kpm(std.rw* a)
+    internal static unsafe void Destroy(std.rw* a)
     {
     }
 
-    internal static unsafe void gyd(std.locale* a)
+    internal static unsafe void Destroy(std.locale* a)
     {
     }
 
-    internal static unsafe void ikd(std.wi* a)
+    internal static unsafe void Destroy(std.wi* a)
     {
     }
 
-    internal static unsafe void ikf(std.wj* a)
+    internal static unsafe void Destroy(std.wj* a)
     {
     }
 
-    internal static unsafe void ikk(std.wk* a)
+    internal static unsafe void Destroy(std.wk* a)
     {
     }
 
-    internal static unsafe void ikm(std.wl* a)
+    internal static unsafe void Destroy(std.wl* a)
     {
     }
 
-    internal static unsafe void ikt(std.gp* a)
+    internal static unsafe void Destroy(std.gp* a)
     {
     }
 }
