@@ -196,21 +196,21 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static global::std.ny* ConstructStdNyFrom(global::std.ny* a, global::std.kx* A_0, global::std.ks* A_1)
+    internal unsafe static global::std.ny* ConstructStdNyFrom(global::std.ny* a, global::std.kx* pointer, global::std.ks* container)
     {
-        Module1.ConstructIterator((global::std.og*)a, A_0, A_1);
+        Module1.ConstructIterator((global::std.og*)a, pointer, container);
         return a;
     }
 
-    internal unsafe static global::std.nv* ConstructStdNvFrom(global::std.nv* a, global::dordalio.vendor_api.Agilent.Native.Device* A_0, global::std._Container_base0* A_1)
+    internal unsafe static global::std.nv* ConstructStdNvFrom(global::std.nv* a, global::dordalio.vendor_api.Agilent.Native.Device* pointer, global::std._Container_base0* container)
     {
-        Module1.ConstructIterator((global::std.nz*)a, A_0, A_1);
+        Module1.ConstructIterator((global::std.nz*)a, pointer, container);
         return a;
     }
 
-    internal unsafe static global::std.oi* ConstructStdOiFrom(global::std.oi* a, global::std.ky* A_0, global::std.kt* A_1)
+    internal unsafe static global::std.oi* ConstructStdOiFrom(global::std.oi* a, global::std.ky* pointer, global::std.kt* container)
     {
-        Module1.ConstructIterator((global::std.ok*)a, A_0, A_1);
+        Module1.ConstructIterator((global::std.ok*)a, pointer, container);
         return a;
     }
 
@@ -417,7 +417,7 @@ internal partial class Module1
         return loweredFirst == Module1.ToLowerChar(facet, second);
     }
 
-    internal static unsafe void delete(void* A_0, void* A_1, global::j.__clr_placement_new_t A_2)
+    internal static unsafe void delete(void* block, void* where, global::j.__clr_placement_new_t tag)
     {
     }
 
@@ -479,16 +479,16 @@ internal partial class Module1
 
     [System.Runtime.CompilerServices.SpecialName]
     internal unsafe static global::boost.iterators.qx*
-    AssignIteratorState(global::boost.iterators.qx* a, global::boost.iterators.qx* A_0)
+    AssignIteratorState(global::boost.iterators.qx* a, global::boost.iterators.qx* other)
     {
-        Module1.Assign((global::boost.algorithm.qw*)a, (global::boost.algorithm.qw*)A_0);
+        Module1.Assign((global::boost.algorithm.qw*)a, (global::boost.algorithm.qw*)other);
         return a;
     }
 
     internal unsafe static global::boost.iterators.qx*
-    CopyIteratorState(global::boost.iterators.qx* a, global::boost.iterators.qx* A_0)
+    CopyIteratorState(global::boost.iterators.qx* a, global::boost.iterators.qx* other)
     {
-        Module1.Assign((global::boost.algorithm.qw*)a, (global::boost.algorithm.qw*)A_0);
+        Module1.Assign((global::boost.algorithm.qw*)a, (global::boost.algorithm.qw*)other);
         return a;
     }
 
@@ -672,7 +672,7 @@ internal partial class Module1
         *(IntPtr*)a = IntPtr.Zero;
     }
 
-    internal static unsafe void delete(void* A_0, void* A_1, global::k.__clr_placement_new_t A_2)
+    internal static unsafe void delete(void* block, void* where, global::k.__clr_placement_new_t tag)
     {
     }
 

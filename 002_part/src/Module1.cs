@@ -12,11 +12,11 @@ using Agilent.MassSpectrometry.MIDAC;
 
 internal partial class Module1
 {
-	internal static unsafe void delete(void* A_0, void* A_1, i.__clr_placement_new_t A_2)
+	internal static unsafe void delete(void* block, void* where, i.__clr_placement_new_t tag)
 	{
 	}
 
-	internal static unsafe void ReleaseException(std.exception* A_0)
+	internal static unsafe void ReleaseException(std.exception* a)
 	{
 	}
 
@@ -165,15 +165,15 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static std.cm* ConstructLongStorage(std.cm* a, long* A_0, std._Container_base0* A_1)
+	internal unsafe static std.cm* ConstructLongStorage(std.cm* a, long* pointer, std._Container_base0* container)
 	{
-		ConstructIterator((std.be*)a, A_0, A_1);
+		ConstructIterator((std.be*)a, pointer, container);
 		return a;
 	}
 
-	internal unsafe static std.cp* ConstructDoubleStorage(std.cp* a, double* A_0, std._Container_base0* A_1)
+	internal unsafe static std.cp* ConstructDoubleStorage(std.cp* a, double* pointer, std._Container_base0* container)
 	{
-		ConstructIterator((std.bg*)a, A_0, A_1);
+		ConstructIterator((std.bg*)a, pointer, container);
 		return a;
 	}
 
@@ -197,7 +197,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void CopyContainerBase(std._Container_base0* a, std._Container_base0* A_0)
+	internal unsafe static void CopyContainerBase(std._Container_base0* a, std._Container_base0* other)
 	{
 	}
 
@@ -205,7 +205,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static std._Fake_proxy_ptr_impl* ConstructFakeProxyPtr(std._Fake_proxy_ptr_impl* a, std._Fake_allocator* A_0, std._Container_base0* A_1)
+	internal unsafe static std._Fake_proxy_ptr_impl* ConstructFakeProxyPtr(std._Fake_proxy_ptr_impl* a, std._Fake_allocator* allocator, std._Container_base0* container)
 	{
 		return a;
 	}
@@ -215,7 +215,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static std.bk* CopyAssignBk(std.bk* a, std.bk* A_0)
+	internal unsafe static std.bk* CopyAssignBk(std.bk* a, std.bk* other)
 	{
 		return a;
 	}
@@ -233,12 +233,12 @@ internal partial class Module1
 		SetErrorMode(SetErrorMode(0u) | 2u);
 	}
 
-	internal unsafe static boost.optional_ns.in_place_init_t* ConstructInPlaceInit(boost.optional_ns.in_place_init_t* a, boost.optional_ns.in_place_init_t.init_tag A_0)
+	internal unsafe static boost.optional_ns.in_place_init_t* ConstructInPlaceInit(boost.optional_ns.in_place_init_t* a, boost.optional_ns.in_place_init_t.init_tag tag)
 	{
 		return a;
 	}
 
-	internal unsafe static boost.optional_ns.in_place_init_if_t* ConstructInPlaceInitIf(boost.optional_ns.in_place_init_if_t* a, boost.optional_ns.in_place_init_if_t.init_tag A_0)
+	internal unsafe static boost.optional_ns.in_place_init_if_t* ConstructInPlaceInitIf(boost.optional_ns.in_place_init_if_t* a, boost.optional_ns.in_place_init_if_t.init_tag tag)
 	{
 		return a;
 	}
@@ -376,9 +376,9 @@ internal partial class Module1
 		*_Left = *_Right;
 	}
 
-	internal unsafe static std.cs* SetCsPointer(std.cs* a, sbyte* A_0, std._Container_base0* A_1)
+	internal unsafe static std.cs* SetCsPointer(std.cs* a, sbyte* pointer, std._Container_base0* container)
 	{
-		*(long*)a = (long)A_0;
+		*(long*)a = (long)pointer;
 		return a;
 	}
 
@@ -482,13 +482,13 @@ internal partial class Module1
 		return long.MaxValue;
 	}
 
-	internal unsafe static void* DestroyAgilentDevice(Device* a, uint A_0)
+	internal unsafe static void* DestroyAgilentDevice(Device* a, uint flags)
 	{
 		Destroy(a);
-		// Bit 0 of A_0 asks for the storage to be released as well as destroyed. 328 is the Device
+		// Bit 0 of flags asks for the storage to be released as well as destroyed. 328 is the Device
 		// size that AllocAgilentDevices also uses. Without the bit only Destroy runs, and the caller
 		// keeps the memory.
-		if ((A_0 & 1u) != 0)
+		if ((flags & 1u) != 0)
 		{
 			delete(a, 328uL);
 		}
@@ -622,7 +622,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void delete(void* A_0, void* A_1, h.__clr_placement_new_t A_2)
+	internal unsafe static void delete(void* block, void* where, h.__clr_placement_new_t tag)
 	{
 	}
 
@@ -900,9 +900,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static std.lh* ConstructLhStorage(std.lh* a, boost.lg* A_0, std._Container_base0* A_1)
+	internal unsafe static std.lh* ConstructLhStorage(std.lh* a, boost.lg* pointer, std._Container_base0* container)
 	{
-		ConstructIterator((std.lj*)a, A_0, A_1);
+		ConstructIterator((std.lj*)a, pointer, container);
 		return a;
 	}
 
@@ -922,9 +922,9 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static boost.iterators.ls* AssignIterators(boost.iterators.ls* a, boost.iterators.ls* A_0)
+	internal unsafe static boost.iterators.ls* AssignIterators(boost.iterators.ls* a, boost.iterators.ls* other)
 	{
-		Assign((boost.algorithm.lr*)a, (boost.algorithm.lr*)A_0);
+		Assign((boost.algorithm.lr*)a, (boost.algorithm.lr*)other);
 		return a;
 	}
 
